@@ -373,8 +373,8 @@ namespace Excel2King30
             ProgressBar1.Step = 1;
             ProgressBar1.Value = 0;
 
-            // reset tabpages
-            foreach (TabPage mypage in comboboxTabControl.TabPages)
+            // reset tabpages; over a copy, as Mono's collection does not enumerate a snapshot
+            foreach (TabPage mypage in new System.Collections.ArrayList(comboboxTabControl.TabPages))
             {
                 comboboxTabControl.TabPages.Remove(mypage);
             }

@@ -650,7 +650,7 @@ namespace Excel2King30
                         LabelDropDown comboBoxControl = (LabelDropDown)control;
                         // A dropdown with no selection is not stored, so on load it keeps whatever
                         // CreateImportinterface gave it.
-                        if (comboBoxControl.ComboSelected != null && comboBoxControl.ComboSelected != DBNull.Value)
+                        if (comboBoxControl.ComboSelected != null && comboBoxControl.ComboSelected != string.Empty)
                         {
                             try
                             {
@@ -797,24 +797,6 @@ namespace Excel2King30
                 }
                 catch (Exception exME)
                 { }// Dit gaat alleen fout op de plus tab, daar is niks beter op te vangen
-            }
-        }
-
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
-        [System.Diagnostics.DebuggerNonUserCode()]
-        protected override void Dispose(bool disposing)
-        {
-            try
-            {
-                if (disposing && components != null)
-                    components.Dispose();
-            }
-            finally
-            {
-                base.Dispose(disposing);
             }
         }
     }

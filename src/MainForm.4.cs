@@ -1,4 +1,3 @@
-using Excel2KingLib30;
 using System.Windows.Forms;
 
 namespace Excel2King30

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-using Excel2King30.Properties;
 using System.Diagnostics;
 using System.Windows.Forms.VisualStyles;
 

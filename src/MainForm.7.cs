@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using Excel2King30;
 using ExcelDataReader;
-using King30_Objects;
 using System.Runtime.InteropServices;
 using System.Diagnostics;
 

@@ -1,5 +1,4 @@
 using Excel2King30.My;
-using Excel2King30.Properties;
 using ExcelDataReader;
 using System.Data.OleDb;
 using System.Diagnostics;

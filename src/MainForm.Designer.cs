@@ -35,6 +35,20 @@ namespace Excel2King30
 		public static Excel2King30.Schemas_5_56.KING_OPENSTAANDE_POSTEN_EDIT dsKING_OPENSTAANDE_POSTEN_EDIT;
 		public string SaveConfigLocation;
 		public string SaveFileLocation;
+		public System.Xml.XmlTextReader xmlReader;
+		public static System.Data.DataSet excelDataSet;
+		public static int TotalRowsInExcel;
+		public static bool importCancelled;
+		public static bool doNotbotherwithimporterrors;
+		public static string msgCutColumns = "";
+		public static Excel2King30.Enums.ExportDocument DocumentToExport;
+		public string DocType;
+		public static string version = "3.0";
+		public int demoexportlimit = 10;
+		public bool UsedOnline;
+		public static string excelFileNameWithoutDir;
+		public string excelFileNameWithoutExtension;
+		internal OpenFileDialog GetExcelFile = new OpenFileDialog();
 
 		// De Form in deze applicatie overschrijft de Dispose-methode om de lijst met onderdelen op te schonen. 
 		[DebuggerNonUserCode()]

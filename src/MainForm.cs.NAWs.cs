@@ -1,4 +1,3 @@
-using com.zensavia;
 using System.Data.Odbc;
 using System.Diagnostics;
 using System.Drawing;

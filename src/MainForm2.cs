@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using Excel2King30.Factory;
-using Excel2King30.Models.Login;
 
 
 namespace Excel2King30

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 using System.Xml;
-using Excel2King30.Schemas_5_56.KINGJOBS_CONFIG;
+using Excel2King30.Schemas_5_56;
 using System.IO;
 
 namespace Excel2King30

@@ -1,4 +1,3 @@
-using Excel2King30.Properties;
 using System;
 using System.Windows.Forms;
 

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Excel2King30.Classes;
 using Excel2King30.Schemas_5_66.Dataset;
 
 namespace Excel2King30.Schemas_5_66

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Data;
 using System.Windows.Forms;
-using Excel2King30.Schemas_5_66.Dataset.KING_PARTIJEN;
+using Excel2King30.Schemas_5_66.Dataset;
 
 namespace Excel2King30.Schemas_5_66
 {

@@ -1366,6 +1366,8 @@ namespace Excel2King30.Schemas_5_69
             }
         }
 
+        private delegate void VulVrijeRubriekWaardeDelegate(MainForm mainForm, DataTable vrijeRubriekDataTable, DataRow VRIJERUBRIEKRow, DataRow excelRow, string itemName, string itemComboSelected);
+
         /**
          * Local method to get the right data for the Vrijerubrieknaam, depends on which radiobutton is checked in the VrijeRubrieken tab.
          */

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Excel2King30.Core;
-using Excel2King30.Properties;
 
 namespace Excel2King30.UserControls
 {

@@ -27,30 +27,30 @@ namespace Excel2King30.UserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.ART_VERKOOPPRIJSEXCLBTW = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_KORTINGSPERCENTAGE = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_VERKOOPMUTATIEBIJHOUDEN = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_INKOOPMUTATIEBIJHOUDEN = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_MEENEMENINBESTELADVIEZEN = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_STAFFELTABEL = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_KORTINGSBEDRAG = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_GEBLOKKEERDVOORMAGAZIJNONTVANGST = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_MEENEMENINPRODUCTIEADVIEZEN = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_KOSTPRIJSWIJZIGENBIJORDERINVOER = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_ADVIESPRIJSINCLBTW = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_ADVIESPRIJSEXCLBTW = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_VOORRAADEENHEID_EANCODE = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_OPMERKING = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_VOORRAADARTIKEL = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_GEBLOKKEERDVOORVERKOOP = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_GEBLOKKEERDVOORINKOOP = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_TEKSTWIJZIGENBIJORDERINVOER = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_MARGEBASIS = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_MARGEPERCENTAGE = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_PRIJSPER = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_KOSTPRIJS = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_VERKOOPPRIJSINCLBTW = new Excel2King30.UserControls.LabelDropDown();
-            this.ART_PRODUCERENVIADIRECTEPRODUCTIE = new Excel2King30.UserControls.LabelDropDown();
+            this.ART_VERKOOPPRIJSEXCLBTW = new Excel2King30.LabelDropDown();
+            this.ART_KORTINGSPERCENTAGE = new Excel2King30.LabelDropDown();
+            this.ART_VERKOOPMUTATIEBIJHOUDEN = new Excel2King30.LabelDropDown();
+            this.ART_INKOOPMUTATIEBIJHOUDEN = new Excel2King30.LabelDropDown();
+            this.ART_MEENEMENINBESTELADVIEZEN = new Excel2King30.LabelDropDown();
+            this.ART_STAFFELTABEL = new Excel2King30.LabelDropDown();
+            this.ART_KORTINGSBEDRAG = new Excel2King30.LabelDropDown();
+            this.ART_GEBLOKKEERDVOORMAGAZIJNONTVANGST = new Excel2King30.LabelDropDown();
+            this.ART_MEENEMENINPRODUCTIEADVIEZEN = new Excel2King30.LabelDropDown();
+            this.ART_KOSTPRIJSWIJZIGENBIJORDERINVOER = new Excel2King30.LabelDropDown();
+            this.ART_ADVIESPRIJSINCLBTW = new Excel2King30.LabelDropDown();
+            this.ART_ADVIESPRIJSEXCLBTW = new Excel2King30.LabelDropDown();
+            this.ART_VOORRAADEENHEID_EANCODE = new Excel2King30.LabelDropDown();
+            this.ART_OPMERKING = new Excel2King30.LabelDropDown();
+            this.ART_VOORRAADARTIKEL = new Excel2King30.LabelDropDown();
+            this.ART_GEBLOKKEERDVOORVERKOOP = new Excel2King30.LabelDropDown();
+            this.ART_GEBLOKKEERDVOORINKOOP = new Excel2King30.LabelDropDown();
+            this.ART_TEKSTWIJZIGENBIJORDERINVOER = new Excel2King30.LabelDropDown();
+            this.ART_MARGEBASIS = new Excel2King30.LabelDropDown();
+            this.ART_MARGEPERCENTAGE = new Excel2King30.LabelDropDown();
+            this.ART_PRIJSPER = new Excel2King30.LabelDropDown();
+            this.ART_KOSTPRIJS = new Excel2King30.LabelDropDown();
+            this.ART_VERKOOPPRIJSINCLBTW = new Excel2King30.LabelDropDown();
+            this.ART_PRODUCERENVIADIRECTEPRODUCTIE = new Excel2King30.LabelDropDown();
             this.SuspendLayout();
             // 
             // ART_VERKOOPPRIJSEXCLBTW

@@ -1,4 +1,3 @@
-using KBCsvExportLib;
 using System.Drawing;
 using System.Windows.Forms;
 

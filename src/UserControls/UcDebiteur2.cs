@@ -40,18 +40,18 @@ namespace Excel2King30.UserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.DEB_NAW_DEFAULT_VERVOERDER = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_DEELLEVERINGTOEGESTAAN = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_DEBITEURNUMMERPRIJZEN = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_DEBITEURNUMMEROMZET = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_DEBITEURNUMMERFACTUUR = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_INKOOPCOMBINATIE = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_KVKNUMMER = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_WEBKLANT = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_BLOKKEERORDERINVOER = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_OPMERKING = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_WEBSITE = new Excel2King30.UserControls.LabelDropDown();
-            this.DEB_NAW_CONTRIBUTIECODE = new Excel2King30.UserControls.LabelDropDown();
+            this.DEB_NAW_DEFAULT_VERVOERDER = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_DEELLEVERINGTOEGESTAAN = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_DEBITEURNUMMERPRIJZEN = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_DEBITEURNUMMEROMZET = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_DEBITEURNUMMERFACTUUR = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_INKOOPCOMBINATIE = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_KVKNUMMER = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_WEBKLANT = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_BLOKKEERORDERINVOER = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_OPMERKING = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_WEBSITE = new Excel2King30.LabelDropDown();
+            this.DEB_NAW_CONTRIBUTIECODE = new Excel2King30.LabelDropDown();
             this.SuspendLayout();
             // 
             // DEB_NAW_DEFAULT_VERVOERDER

@@ -28,22 +28,22 @@ namespace Excel2King30.UserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.DAR_AFGEHANDELD = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_DAGBOEK = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_VERWERKSOORT = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_BESTANDSNAAM = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_OPMERKING = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_CONTACTPERSOON = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_NAW_NUMMER = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_NAW_BESTAND = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_NAW_SOORT = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_EXTERNE_CODE = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_INTERNE_CODE = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_AANGEMAAKT_OP = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_AANGEMAAKT_DOOR = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_DATUM = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_EXTERN_ID = new Excel2King30.UserControls.LabelDropDown();
-            this.DAR_ARCHIEFSOORT = new Excel2King30.UserControls.LabelDropDown();
+            this.DAR_AFGEHANDELD = new Excel2King30.LabelDropDown();
+            this.DAR_DAGBOEK = new Excel2King30.LabelDropDown();
+            this.DAR_VERWERKSOORT = new Excel2King30.LabelDropDown();
+            this.DAR_BESTANDSNAAM = new Excel2King30.LabelDropDown();
+            this.DAR_OPMERKING = new Excel2King30.LabelDropDown();
+            this.DAR_CONTACTPERSOON = new Excel2King30.LabelDropDown();
+            this.DAR_NAW_NUMMER = new Excel2King30.LabelDropDown();
+            this.DAR_NAW_BESTAND = new Excel2King30.LabelDropDown();
+            this.DAR_NAW_SOORT = new Excel2King30.LabelDropDown();
+            this.DAR_EXTERNE_CODE = new Excel2King30.LabelDropDown();
+            this.DAR_INTERNE_CODE = new Excel2King30.LabelDropDown();
+            this.DAR_AANGEMAAKT_OP = new Excel2King30.LabelDropDown();
+            this.DAR_AANGEMAAKT_DOOR = new Excel2King30.LabelDropDown();
+            this.DAR_DATUM = new Excel2King30.LabelDropDown();
+            this.DAR_EXTERN_ID = new Excel2King30.LabelDropDown();
+            this.DAR_ARCHIEFSOORT = new Excel2King30.LabelDropDown();
             this.SuspendLayout();
             // 
             // DAR_AFGEHANDELD

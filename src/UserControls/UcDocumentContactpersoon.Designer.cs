@@ -30,8 +30,8 @@ namespace Excel2King30.UserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.DOC_RELNUMMER = new Excel2King30.UserControls.LabelDropDown();
-            this.DOC_ADRESROL = new Excel2King30.UserControls.LabelDropDown();
+            this.DOC_RELNUMMER = new Excel2King30.LabelDropDown();
+            this.DOC_ADRESROL = new Excel2King30.LabelDropDown();
             this.Button9 = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 

@@ -30,11 +30,11 @@ namespace Excel2King30.UserControls
         /// </summary>
         private void InitializeComponent()
         {
-            this.MAG_CODE = new Excel2King30.UserControls.LabelDropDown();
-            this.MAG_ZOEKCODE = new Excel2King30.UserControls.LabelDropDown();
-            this.MAG_ADRESCODE = new Excel2King30.UserControls.LabelDropDown();
-            this.MAG_OMSCHRIJVING = new Excel2King30.UserControls.LabelDropDown();
-            this.MAG_OPMERKING = new Excel2King30.UserControls.LabelDropDown();
+            this.MAG_CODE = new Excel2King30.LabelDropDown();
+            this.MAG_ZOEKCODE = new Excel2King30.LabelDropDown();
+            this.MAG_ADRESCODE = new Excel2King30.LabelDropDown();
+            this.MAG_OMSCHRIJVING = new Excel2King30.LabelDropDown();
+            this.MAG_OPMERKING = new Excel2King30.LabelDropDown();
             this.SuspendLayout();
             // 
             // MAG_CODE
