@@ -51,12 +51,18 @@ namespace Excel2King30.Tests
         /// <summary>Picks the document type from the Importeren menu and opens the sheet in the file dialog.</summary>
         public static void Open(MainForm form, ExportDocument document, string sheet)
         {
+            AnswerFileDialog(form, sheet);
+            Field<ToolStripMenuItem>(form, document + "ToolStripMenuItem").PerformClick();
+        }
+
+        /// <summary>Chooses the sheet in the next file dialog of the main window.</summary>
+        public static void AnswerFileDialog(MainForm form, string sheet)
+        {
             OnDialog(() => Field<Form>(form.GetExcelFile, "form"), dialog =>
             {
                 Field<ComboBox>(form.GetExcelFile, "fileNameComboBox").Text = sheet;
                 Field<Button>(form.GetExcelFile, "openSaveButton").PerformClick();
             });
-            Field<ToolStripMenuItem>(form, document + "ToolStripMenuItem").PerformClick();
         }
 
         /// <summary>Writes the sheet, opens it for the document type and maps every header to the field of its name.</summary>
