@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Excel2King30
@@ -8,19 +9,16 @@ namespace Excel2King30
     /// </summary>
     public class LabelDropDown : UserControl
     {
-        private readonly Label label = new Label();
+        private string labelText;
         private readonly ComboBox comboBox = new ComboBox();
         private readonly ToolTip toolTip = new ToolTip();
         private string tooltipText;
 
         public LabelDropDown()
         {
-            label.SetBounds(0, 0, Width, 13);
-            label.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             comboBox.SetBounds(0, 13, Width, 21);
             comboBox.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            Controls.Add(label);
             Controls.Add(comboBox);
         }
 
@@ -40,8 +38,22 @@ namespace Excel2King30
 
         public string LabelText
         {
-            get { return label.Text; }
-            set { label.Text = value; }
+            get { return labelText; }
+            set
+            {
+                labelText = value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// Draws the label text in the 13 pixels above the combo box; a Label control of that
+        /// height shows no text under Mono.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            TextRenderer.DrawText(e.Graphics, labelText, Font, new Point(0, 0), ForeColor);
         }
 
         public string SetTooltip
@@ -50,7 +62,7 @@ namespace Excel2King30
             set
             {
                 tooltipText = value;
-                toolTip.SetToolTip(label, value);
+                toolTip.SetToolTip(this, value);
                 toolTip.SetToolTip(comboBox, value);
             }
         }

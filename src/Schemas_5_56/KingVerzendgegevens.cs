@@ -49,7 +49,7 @@ namespace Excel2King30.Schemas_5_56
                             // A cell counts as filled only when it is not DBNull and its text is
                             // not empty. DBNull gives empty text, so evaluating both sides with &
                             // does no harm here.
-                            if (((row[comboBox.ComboSelected] != DBNull.Value)) & (String.IsNullOrEmpty(row[comboBox.ComboSelected].ToString()) == false))
+                            if (String.IsNullOrEmpty(comboBox.ComboSelected) == false && ((row[comboBox.ComboSelected] != DBNull.Value)) & (String.IsNullOrEmpty(row[comboBox.ComboSelected].ToString()) == false))
                             {
                                 //Fill new fields with the data
                                 try
@@ -112,7 +112,7 @@ namespace Excel2King30.Schemas_5_56
                         if (c.GetType() == typeof(LabelDropDown))
                         {
                             LabelDropDown comboBox = (LabelDropDown)c;
-                            if (((row[comboBox.ComboSelected] != DBNull.Value)) & (String.IsNullOrEmpty(row[comboBox.ComboSelected].ToString()) == false))
+                            if (String.IsNullOrEmpty(comboBox.ComboSelected) == false && ((row[comboBox.ComboSelected] != DBNull.Value)) & (String.IsNullOrEmpty(row[comboBox.ComboSelected].ToString()) == false))
                             {
                                 //Fill new fields with the data
                                 try
@@ -190,7 +190,7 @@ namespace Excel2King30.Schemas_5_56
                             try
                             {
                                 LabelDropDown comboBox = (LabelDropDown)c;
-                                if (((row[comboBox.ComboSelected] != DBNull.Value)) & (String.IsNullOrEmpty(row[comboBox.ComboSelected].ToString()) == false))
+                                if (String.IsNullOrEmpty(comboBox.ComboSelected) == false && ((row[comboBox.ComboSelected] != DBNull.Value)) & (String.IsNullOrEmpty(row[comboBox.ComboSelected].ToString()) == false))
                                 {
                                     //Fill new fields with the data
                                     try

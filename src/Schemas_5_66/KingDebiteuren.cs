@@ -2715,16 +2715,16 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         // Creates the webshop group on first use. Here the delete flag comes from
-                        // the VERWIJDERARTWEBWINKEL dropdown, and an exact "1" marks the group
+                        // the VERWIJDERNAWWEBWINKEL dropdown, and an exact "1" marks the group
                         // with action "delete".
                         if (doitWebwinkel && !doit)
                         {
                             NAW_WEBWINKELSRow["DEBITEUR_Id"] = DEBITEUR["DEBITEUR_Id"];
-                            if (!String.IsNullOrEmpty(mainForm.VERWIJDERARTWEBWINKEL.ComboSelected) && _row[mainForm.VERWIJDERARTWEBWINKEL.ComboSelected] != DBNull.Value & !String.IsNullOrEmpty(_row[mainForm.VERWIJDERARTWEBWINKEL.ComboSelected].ToString()))
+                            if (!String.IsNullOrEmpty(mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected) && _row[mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected] != DBNull.Value & !String.IsNullOrEmpty(_row[mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected].ToString()))
                             {
                                 try
                                 {
-                                    if (_row[mainForm.VERWIJDERARTWEBWINKEL.ComboSelected].ToString() == "1") { NAW_WEBWINKELSRow.action = "delete"; }
+                                    if (_row[mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected].ToString() == "1") { NAW_WEBWINKELSRow.action = "delete"; }
                                 }
                                 catch (System.InvalidCastException ivex)
                                 {

@@ -1625,7 +1625,8 @@ namespace Excel2King30.Schemas_5_69
                     // found as well.
                     foreach (Control control in GetControlSet(comboboxTabControl.TabPages[tabName].Controls))
                     {
-                        if (control.GetType() == typeof(LabelDropDown))
+                        // The webshop's delete dropdown marks the row with an action and is no field.
+                        if (control.GetType() == typeof(LabelDropDown) && control != mainForm.VERWIJDERARTWEBWINKEL)
                         {
                             LabelDropDown comboBox = (LabelDropDown) control;
                             // name of the selected combobox item must not be nothing and the selected comboitem from the dataset must not contain nothing

@@ -23,6 +23,15 @@ namespace Excel2King30.Tests
         }
 
         /// <summary>The main window after its Load, with an export and a configuration folder of its own.</summary>
+        private static readonly List<Timer> pending = new List<Timer>();
+
+        /// <summary>Stops waiting for dialogs that did not come, so that they catch no later test's dialogs.</summary>
+        public static void StopWaiting()
+        {
+            pending.ForEach(t => t.Dispose());
+            pending.Clear();
+        }
+
         public static MainForm Start(string clientName = "")
         {
             string dir = NewDir();
@@ -98,11 +107,12 @@ namespace Excel2King30.Tests
                 Form dialog = find();
                 if (dialog != null && dialog.Visible)
                 {
-                    timer.Stop();
+                    pending.Remove(timer);
                     timer.Dispose();
                     act(dialog);
                 }
             };
+            pending.Add(timer);
             timer.Start();
         }
 

@@ -30,6 +30,7 @@ namespace Excel2King30.Tests
             var atStart = App.CloseMessageBoxes();
             restarted.Show();
             Application.DoEvents();
+            App.StopWaiting();
             Assert.Empty(atStart);
             Assert.Equal(folder + Path.DirectorySeparatorChar, restarted.SaveFileLocation);
             settings = new Configuratie(restarted);
