@@ -3,7 +3,7 @@
      elements with their attributes. No XML declaration of its own; btnExporToXML_Click turns the
      instruction into the declaration afterwards. -->
 <xsl:stylesheet version="1.0" xmlns:xsl="http://www.w3.org/1999/XSL/Transform">
-  <xsl:output method="xml" encoding="UTF-8" omit-xml-declaration="yes" />
+  <xsl:output method="xml" encoding="UTF-8" omit-xml-declaration="yes" indent="yes" />
   <xsl:template match="@*|node()">
     <xsl:copy>
       <xsl:apply-templates select="@*|node()" />
