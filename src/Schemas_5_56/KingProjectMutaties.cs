@@ -295,7 +295,7 @@ namespace Excel2King30.Schemas_5_56
                         {
                             PROJECTMUTATIEREGELSRow["PROJECTMUTATIE_Id"] = PROJECTMUTATIERow["PROJECTMUTATIE_Id"];
                             MainForm.dsKING_PROJECTMUTATIES.PROJECTMUTATIEREGELS.AddPROJECTMUTATIEREGELSRow(PROJECTMUTATIEREGELSRow);
-                            projectmut_mutatieextra_isempty = false;
+                            projectmut_mutatie_isempty = false;
                         }
 
                         // check of de row empty is
@@ -326,6 +326,7 @@ namespace Excel2King30.Schemas_5_56
                             PMR_SERIENUMMERSRow = MainForm.dsKING_PROJECTMUTATIES.PMR_SERIENUMMERS.NewPMR_SERIENUMMERSRow();
                             PMR_SERIENUMMERSRow["PROJECTMUTATIEREGEL_Id"] = PROJECTMUTATIEREGELRow["PROJECTMUTATIEREGEL_Id"];
                             MainForm.dsKING_PROJECTMUTATIES.PMR_SERIENUMMERS.AddPMR_SERIENUMMERSRow(PMR_SERIENUMMERSRow);
+                            projectmut_serie_isempty = false;
                             added_mutexta = false;
                         }
 

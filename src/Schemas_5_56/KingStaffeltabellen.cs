@@ -203,7 +203,7 @@ namespace Excel2King30.Schemas_5_56
                         {
                             bdregelsrow.STAFFELTABEL_Id = bdrow.STAFFELTABEL_Id;
                             MainForm.dsKING_STAFFELTABELLEN.STAFFELTABELREGELS.AddSTAFFELTABELREGELSRow(bdregelsrow);
-                            bdregelextraEmpty = false;
+                            bdregelEmpty = false;
                         }
                         if (bdregelextraEmpty == false)
                         {

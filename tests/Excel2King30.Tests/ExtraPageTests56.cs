@@ -1,0 +1,69 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using Excel2King30.Enums;
+using Xunit;
+
+namespace Excel2King30.Tests
+{
+    public class ExtraPageTests56
+    {
+        /// <summary>
+        /// The main Staffeltabelregel page maps nothing; two extra pages each give every table a tier.
+        /// The first extra page adds the tiers' container, the second must reuse it.
+        /// </summary>
+        [Fact]
+        public void StaffeltabellenTiersOnlyOnExtraPages()
+        {
+            var form = App.OpenSheet(ExportDocument.Staffeltabellen,
+                new object[] { "STK_CODE", "STR_VANAFAANTAL1", "STR_KORTINGSPERCENTAGE1", "STR_VANAFAANTAL2", "STR_KORTINGSPERCENTAGE2" },
+                new object[] { "S1", 10, 5, 100, 10 },
+                new object[] { "S2", 20, 2.5, 200, 7.5 });
+            TabsManagement.CreateNewTab(NewTabType.staf_staffeltabelregels);
+            TabsManagement.CreateNewTab(NewTabType.staf_staffeltabelregels);
+            var tables = App.Convert(form).Root.Element("STAFFELTABELLEN").Elements("STAFFELTABEL").ToList();
+            Assert.Equal(new[] { "S1", "S2" }, tables.Select(t => (string)t.Element("STAFFELTABELKOP").Element("STK_CODE")));
+            var tiers = tables.Select(t => Assert.Single(t.Elements("STAFFELTABELREGELS")).Elements("STAFFELTABELREGEL").ToList()).ToList();
+            Assert.Equal(new[] { "10", "100" }, Of(tiers[0], "STR_VANAFAANTAL"));
+            Assert.Equal(new[] { "5", "10" }, Of(tiers[0], "STR_KORTINGSPERCENTAGE"));
+            Assert.Equal(new[] { "20", "200" }, Of(tiers[1], "STR_VANAFAANTAL"));
+            Assert.Equal(new[] { "2.5", "7.5" }, Of(tiers[1], "STR_KORTINGSPERCENTAGE"));
+            form.Close();
+        }
+
+        /// <summary>
+        /// The main line and serial pages map nothing. Two extra line pages give each mutation two lines
+        /// under one PROJECTMUTATIEREGELS; the extra serial page after them puts a serial number under the
+        /// second line, in the one group opened for that line.
+        /// </summary>
+        [Fact]
+        public void ProjectmutatiesLinesAndSerialOnlyOnExtraPages()
+        {
+            var form = App.OpenSheet(ExportDocument.Projectmutaties,
+                new object[] { "PMK_OMSCHRIJVING", "PMR_ARTIKELNUMMER1", "PMR_PROJECTCODE1", "PMR_ARTIKELNUMMER2", "PMR_PROJECTCODE2", "PMR_SERIENUMMER_NUMMER1" },
+                new object[] { "Week drie", "UREN", "P100", "PAN", "P100", "SN-A" },
+                new object[] { "Week vier", "REIS", "P200", "KABEL", "P200", "SN-B" });
+            TabsManagement.CreateNewTab(NewTabType.projectmutatie_mutatie);
+            TabsManagement.CreateNewTab(NewTabType.projectmutatie_mutatie);
+            TabsManagement.CreateNewTab(NewTabType.projectmutatie_serienummer);
+            var mutaties = App.Convert(form).Root.Element("PROJECTMUTATIES").Elements("PROJECTMUTATIE").ToList();
+            Assert.Equal(new[] { "Week drie", "Week vier" }, mutaties.Select(m => (string)m.Element("PROJECTMUTATIEKOP").Element("PMK_OMSCHRIJVING")));
+            var regels = mutaties.Select(m => Assert.Single(m.Elements("PROJECTMUTATIEREGELS")).Elements("PROJECTMUTATIEREGEL").ToList()).ToList();
+            Assert.Equal(new[] { "UREN", "PAN" }, Of(regels[0], "PMR_ARTIKELNUMMER"));
+            Assert.Equal(new[] { "REIS", "KABEL" }, Of(regels[1], "PMR_ARTIKELNUMMER"));
+            Assert.Equal(new[] { "P200", "P200" }, Of(regels[1], "PMR_PROJECTCODE"));
+            foreach (var r in regels)
+            {
+                Assert.Empty(r[0].Elements("PMR_SERIENUMMERS"));
+            }
+            Assert.Equal(new[] { "SN-A" }, Of(Assert.Single(regels[0][1].Elements("PMR_SERIENUMMERS")).Elements("PMR_SERIENUMMER"), "PMR_SERIENUMMER_NUMMER"));
+            Assert.Equal(new[] { "SN-B" }, Of(Assert.Single(regels[1][1].Elements("PMR_SERIENUMMERS")).Elements("PMR_SERIENUMMER"), "PMR_SERIENUMMER_NUMMER"));
+            form.Close();
+        }
+
+        private static string[] Of(IEnumerable<XElement> rows, string field)
+        {
+            return rows.Select(e => (string)e.Element(field)).ToArray();
+        }
+    }
+}
