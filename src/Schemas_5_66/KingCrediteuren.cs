@@ -2051,13 +2051,11 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        // This is gated on the document-settings flag, not a document-lines flag,
-                        // and it clears that flag once it has run.
-                        if (documentinstellingEmpty & !empty)
+                        if (documentregelEmpty & !empty)
                         {
                             EXTRA_DOC_REGELSrow.DOC_REGELS_Id = EXTRA_DOC_REGELSrow.DOC_REGELS_Id;
                             MainForm.dsKING_CREDITEUREN.DOC_REGELS.AddDOC_REGELSRow(EXTRA_DOC_REGELSrow);
-                            documentinstellingEmpty = false;
+                            documentregelEmpty = false;
                         }
                         if (!empty)
                         {
@@ -2134,13 +2132,11 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        // Gated on the document-settings flag. This branch adds the current
-                        // EXTRA_DOC_REGELSrow to DOC_REGELS.
-                        if (documentinstellingEmpty & !empty)
+                        if (documentcontactpersoonEmpty & !empty)
                         {
                             DOC_CONTACTPERSONENrow.DOC_REGEL_Id = EXTRA_DOC_REGELrow.DOC_REGEL_Id;
-                            MainForm.dsKING_CREDITEUREN.DOC_REGELS.AddDOC_REGELSRow(EXTRA_DOC_REGELSrow);
-                            documentinstellingEmpty = false;
+                            MainForm.dsKING_CREDITEUREN.DOC_CONTACTPERSONEN.AddDOC_CONTACTPERSONENRow(DOC_CONTACTPERSONENrow);
+                            documentcontactpersoonEmpty = false;
                         }
                         if (!empty)
                         {

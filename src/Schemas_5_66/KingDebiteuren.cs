@@ -2212,11 +2212,11 @@ namespace Excel2King30.Schemas_5_66
                             if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                         }
 
-                        if (doitIncasso && !doit)
+                        if (doitMachtigingGebruikt && !doit)
                         {
                             INCASSOMACHTIGINGEN_GEBRUIKTRow["BANK_INCASSOMACHTIGING_Id"] = BANK_INCASSOMACHTIGINGRow["BANK_INCASSOMACHTIGING_Id"];
-                            MainForm.dsKING_DEBITEUREN.BANK_INCASSOMACHTIGINGEN.AddBANK_INCASSOMACHTIGINGENRow(BANK_INCASSOMACHTIGINGENRow);
-                            doitIncasso = false;
+                            MainForm.dsKING_DEBITEUREN.INCASSOMACHTIGINGEN_GEBRUIKT.AddINCASSOMACHTIGINGEN_GEBRUIKTRow(INCASSOMACHTIGINGEN_GEBRUIKTRow);
+                            doitMachtigingGebruikt = false;
                         }
 
                         if (!doit)
@@ -2553,11 +2553,11 @@ namespace Excel2King30.Schemas_5_66
                             if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                         }
 
-                        if (doitDocumentInstelling && !doit)
+                        if (doitDocumentRegel && !doit)
                         {
                             DOC_REGELSRow["DOC_REGELS_Id"] = DOC_REGELSRow["DOC_REGELS_Id"];
                             MainForm.dsKING_DEBITEUREN.DOC_REGELS.AddDOC_REGELSRow(DOC_REGELSRow);
-                            doitDocumentInstelling = false;
+                            doitDocumentRegel = false;
                         }
 
                         if (!doit)
@@ -2635,11 +2635,11 @@ namespace Excel2King30.Schemas_5_66
                             if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                         }
 
-                        if (doitDocumentInstelling && !doit)
+                        if (doitDocumentContactpersoon && !doit)
                         {
                             DOC_CONTACTPERSONENRow["DOC_REGEL_Id"] = DOC_REGELRow["DOC_REGEL_Id"];
-                            MainForm.dsKING_DEBITEUREN.DOC_REGELS.AddDOC_REGELSRow(DOC_REGELSRow);
-                            doitDocumentInstelling = false;
+                            MainForm.dsKING_DEBITEUREN.DOC_CONTACTPERSONEN.AddDOC_CONTACTPERSONENRow(DOC_CONTACTPERSONENRow);
+                            doitDocumentContactpersoon = false;
                         }
 
                         if (!doit)

@@ -1854,10 +1854,10 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isDocumentEmpty & Hasdata == false) {
+                        if (isDocumentregelsEmpty & Hasdata == false) {
 							nDOCREGELS.DOC_REGELS_Id = nDOCREGELS.DOC_REGELS_Id;
 							MainForm.dsKING_RELATIES.DOC_REGELS.AddDOC_REGELSRow(nDOCREGELS);
-							isDocumentEmpty = false;
+							isDocumentregelsEmpty = false;
 						}
 						// DOC_REGELS
 						if (Hasdata == false) {
@@ -1926,10 +1926,10 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isDocumentEmpty & Hasdata == false) {
+                        if (isDocumentcontactpersoonEmpty & Hasdata == false) {
 							nDocContactpersonen.DOC_REGEL_Id = nDOCREGEL.DOC_REGEL_Id;
-							MainForm.dsKING_RELATIES.DOC_REGELS.AddDOC_REGELSRow(nDOCREGELS);
-							isDocumentEmpty = false;
+							MainForm.dsKING_RELATIES.DOC_CONTACTPERSONEN.AddDOC_CONTACTPERSONENRow(nDocContactpersonen);
+							isDocumentcontactpersoonEmpty = false;
 						}
 						// DOC_CONTACTPERSOON
 						if (Hasdata == false) {

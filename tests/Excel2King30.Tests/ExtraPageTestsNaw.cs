@@ -1,0 +1,62 @@
+using System.Linq;
+using System.Xml.Linq;
+using Excel2King30.Enums;
+using Xunit;
+
+namespace Excel2King30.Tests
+{
+    public class ExtraPageTestsNaw
+    {
+        /// <summary>Per relation element, the values of the named elements within it, in file order.</summary>
+        private static string[] Within(XDocument xml, string collection, string relation, params string[] names)
+        {
+            return xml.Root.Element(collection).Elements(relation)
+                .Select(r => string.Join(",", r.Descendants().Where(e => names.Contains(e.Name.LocalName)).Select(e => e.Value)))
+                .ToArray();
+        }
+
+        /// <summary>The used-mandate record only on an extra "Machtiging gebruikt" page; the first
+        /// debtor's document line only on an extra document-lines page, the second debtor's document
+        /// contact only on an extra document-contact page. Each must land under its own debtor. The
+        /// contact page comes before the lines page: an extra lines page, even an empty one, starts a
+        /// new line row that a later contact page would take as its parent.</summary>
+        [Fact]
+        public void NAWDebiteurenMandateUseAndDocumentsOnExtraPages()
+        {
+            var form = App.OpenSheet(ExportDocument.NAWDebiteuren,
+                new object[] { "DEB_NAW_NUMMER", "BANK_REKENINGNUMMER", "ICM_REFERENTIE", "ICM_BEVOEGDHEID", "ICMGEB_INCASSANTREFERENTIE1", "DOC_DOCUMENTSOORT", "DOC_REGELSOORT", "DOC_REGELSOORT1", "DOC_ADRESROL1" },
+                new object[] { 1001, "NL01BANK0001", "MA", "J", "GA", "Factuur", null, "Email", null },
+                new object[] { 1002, "NL02BANK0002", "MB", "J", "GB", "Factuur", "Post", null, "Factuuradres" });
+            TabsManagement.CreateNewTab(NewTabType.incassomachtigingen_gebruikt);
+            TabsManagement.CreateNewTab(NewTabType.naw_documentcontactpersoon);
+            TabsManagement.CreateNewTab(NewTabType.naw_docregels);
+            var xml = App.Convert(form);
+            Assert.Equal(new[] { "1001,MA,GA,Factuur,Email", "1002,MB,GB,Factuur,Post,Factuuradres" },
+                Within(xml, "DEBITEUREN", "DEBITEUR", "NAW_NUMMER", "ICM_REFERENTIE", "ICMGEB_INCASSANTREFERENTIE", "DOC_DOCUMENTSOORT", "DOC_REGELSOORT", "DOC_ADRESROL"));
+            form.Close();
+        }
+
+        /// <summary>As for debtors: the first relation's document line only on an extra page, the
+        /// second relation's document contact only on an extra page.</summary>
+        [Theory]
+        [InlineData(ExportDocument.NAWCrediteuren, "CRED_NAW_NUMMER", "CREDITEUREN", "CREDITEUR")]
+        [InlineData(ExportDocument.NAWRelaties, "REL_NAW_NUMMER", "RELATIES", "RELATIE")]
+        public void DocumentLinesAndContactsOnExtraPages(ExportDocument document, string number, string collection, string relation)
+        {
+            var form = App.OpenSheet(document,
+                new object[] { number, "DOC_DOCUMENTSOORT", "DOC_REGELSOORT", "DOC_REGELSOORT1", "DOC_ADRESROL1" },
+                new object[] { 1001, "Factuur", null, "Email", null },
+                new object[] { 1002, "Factuur", "Post", null, "Factuuradres" });
+            TabsManagement.CreateNewTab(NewTabType.naw_documentcontactpersoon);
+            TabsManagement.CreateNewTab(NewTabType.naw_docregels);
+            if (document == ExportDocument.NAWRelaties)
+            {
+                App.OnDialog<UserQuestion>(q => { q.Answer.Text = "7"; q.btnOK.PerformClick(); });
+            }
+            var xml = App.Convert(form);
+            Assert.Equal(new[] { "1001,Factuur,Email", "1002,Factuur,Post,Factuuradres" },
+                Within(xml, collection, relation, "NAW_NUMMER", "DOC_DOCUMENTSOORT", "DOC_REGELSOORT", "DOC_ADRESROL"));
+            form.Close();
+        }
+    }
+}
