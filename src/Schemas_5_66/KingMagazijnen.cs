@@ -445,7 +445,7 @@ namespace Excel2King30.Schemas_5_66
                         // Extra free field- if needed, fill the first (default) row with the main selections
                         if (MagazijnLocatieVrijeRubriekEmpty & !mvMagazijnLocatieVrijerubriekEmpty)
                         {
-                            dbMagLocVrijeRubriekenRow.LOC_VRIJERUBRIEKEN_Id = dbMagLocVrijeRubriekRow.LOC_VRIJERUBRIEKEN_Id;
+                            // The container keeps the link to the main location it got when it was created.
                             MainForm.dsKING_MAGAZIJNEN.LOC_VRIJERUBRIEKEN.AddLOC_VRIJERUBRIEKENRow(dbMagLocVrijeRubriekenRow);
                             MagazijnLocatieVrijeRubriekEmpty = false;
                         }
@@ -458,7 +458,7 @@ namespace Excel2King30.Schemas_5_66
                             {
                                 // No main selection then create a new row to assign the extra free field to
                                 dbMagLocVrijeRubriekenRow = MainForm.dsKING_MAGAZIJNEN.LOC_VRIJERUBRIEKEN.NewLOC_VRIJERUBRIEKENRow();
-                                dbMagLocVrijeRubriekenRow.LOC_VRIJERUBRIEKEN_Id = dbMagLocVrijeRubriekRow.LOC_VRIJERUBRIEKEN_Id;
+                                dbMagLocVrijeRubriekenRow.MAG_LOCATIE_Id = dbMagLocatieListRow.MAG_LOCATIE_Id;
                                 MainForm.dsKING_MAGAZIJNEN.LOC_VRIJERUBRIEKEN.AddLOC_VRIJERUBRIEKENRow(dbMagLocVrijeRubriekenRow);
                                 dbMagLocVrijeRubriekRow.LOC_VRIJERUBRIEKEN_Id = dbMagLocVrijeRubriekenRow.LOC_VRIJERUBRIEKEN_Id;
                                 MagazijnLocatieVrijeRubriekEmpty = false;

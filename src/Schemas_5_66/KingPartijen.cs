@@ -299,7 +299,7 @@ namespace Excel2King30.Schemas_5_66
                         {
                             partijenRow.ARTIKEL_Id = artikelRow.ARTIKEL_Id;
                             MainForm.dsKING_PARTIJEN.PARTIJEN.AddPARTIJENRow(partijenRow);
-                            tableHasChildRecords = false;
+                            noDataPartij = false;
                         }
 
                         //Only add PARTIJ-row when required PARTIJ data is available
@@ -335,6 +335,7 @@ namespace Excel2King30.Schemas_5_66
                             MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.AddPARTIJ_FACTUURTEKSTENRow(partijFactuurtekstenRow);
 
                             addExtraPartijFactuurtekstenRow = false;
+                            noDataPartij_Factuurtekst = false;
                         }
 
                         bool tableHasChildRecords = true;
@@ -408,7 +409,7 @@ namespace Excel2King30.Schemas_5_66
                             if (id_max != -1)
                             {
                                 DataRow maxPARTIJFACTUURTEKSTENRow = MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.Rows[id_max];
-                                partijFactuurtekstenRow.PARTIJ_FACTUURTEKSTEN_Id = Convert.ToInt32(maxPARTIJFACTUURTEKSTENRow["PARTIJ_FACTUURTEKSTEN_Id"]);
+                                partijFactuurtekstRow.PARTIJ_FACTUURTEKSTEN_Id = Convert.ToInt32(maxPARTIJFACTUURTEKSTENRow["PARTIJ_FACTUURTEKSTEN_Id"]);
                             }
                             MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKST.AddPARTIJ_FACTUURTEKSTRow(partijFactuurtekstRow);
                         }

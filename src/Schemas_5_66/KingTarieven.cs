@@ -460,7 +460,7 @@ namespace Excel2King30.Schemas_5_66
                         {
                             newTAR_TAALOMSCHRIJVINGENRow.TARIEF_Id = newTARIEFRow.TARIEF_Id;
                             MainForm.dsKING_TARIEVEN.TAR_TAALOMSCHRIJVINGEN.AddTAR_TAALOMSCHRIJVINGENRow(newTAR_TAALOMSCHRIJVINGENRow);
-                            TAR_TAALempty2 = false;
+                            TAR_TAALempty = false;
                         }
 
                         if (!TAR_TAALempty2)
@@ -560,7 +560,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                             }
                             MainForm.dsKING_TARIEVEN.TAR_WEBWINKELS.AddTAR_WEBWINKELSRow(newTAR_WEBWINKELSRow);
-                            TAR_WEBWINKELempty2 = false;
+                            TAR_WEBWINKELempty = false;
                         }
 
                         if (!TAR_WEBWINKELempty2)
@@ -627,7 +627,7 @@ namespace Excel2King30.Schemas_5_66
                         {
                             newTAR_BTW_AFSTANDSVERKOPENRow.TARIEF_Id = newTARIEFRow.TARIEF_Id;
                             MainForm.dsKING_TARIEVEN.TAR_BTW_AFSTANDSVERKOPEN.AddTAR_BTW_AFSTANDSVERKOPENRow(newTAR_BTW_AFSTANDSVERKOPENRow);
-                            TAR_BTW_LANDempty2 = false;
+                            TAR_BTW_AFSTANDSVERKOPENempty = false;
                         }
 
                         if (!TAR_BTW_LANDempty2)

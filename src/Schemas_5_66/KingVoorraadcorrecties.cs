@@ -364,6 +364,7 @@ namespace Excel2King30.Schemas_5_66
                             VOORRAADCORRECTIESERIENUMMERSRow.VOORRAADCORRECTIEREGEL_Id = VOORRAADCORRECTIEREGELRow.VOORRAADCORRECTIEREGEL_Id;
                             MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIESERIENUMMERS.AddVOORRAADCORRECTIESERIENUMMERSRow(VOORRAADCORRECTIESERIENUMMERSRow);
                             boolParentRegelnummerKolomFilled = false;
+                            ignoreVrdSerie = false;
                         }
 
                         bool ignoreVrdSerienummer = true;
@@ -431,7 +432,7 @@ namespace Excel2King30.Schemas_5_66
                         if (ignoreVrdSerie && ignoreVrdSerienummer == false)
                         {
                             // Voeg de nieuwe rijen toe aan het bestand na de eerste ok
-                            VOORRAADCORRECTIESERIENUMMERSRow.VOORRAADCORRECTIESERIENUMMERS_Id = VOORRAADCORRECTIEREGELRow.VOORRAADCORRECTIEREGEL_Id;
+                            // The container keeps the link to the default regel it got when it was created.
                             MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIESERIENUMMERS.AddVOORRAADCORRECTIESERIENUMMERSRow(VOORRAADCORRECTIESERIENUMMERSRow);
                             ignoreVrdSerie = false;
                         }
