@@ -23,5 +23,14 @@ namespace Excel2King30
 
 
         }
+
+        /// <summary>
+        /// The name of a control on an extra tab page without the page number that CreateNewTab
+        /// put at its end; the same digits inside the name itself (CP_TELEFOON2 on page 2) stay.
+        /// </summary>
+        public static string WithoutPageNumber(this string name, string pageNumber)
+        {
+            return name.EndsWith(pageNumber, System.StringComparison.Ordinal) ? name.Substring(0, name.Length - pageNumber.Length) : name;
+        }
     }
 }

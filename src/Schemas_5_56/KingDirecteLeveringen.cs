@@ -256,8 +256,7 @@ namespace Excel2King30.Schemas_5_56
                 {
                     // The column name is the combo name with the tab's suffix removed. For tab
                     // "drl_leveringsregelextra1" and combo "Aantal1", the suffix is "1" and the
-                    // column is "Aantal". Replace removes every occurrence of the suffix in the
-                    // name, not only the last one.
+                    // column is "Aantal".
                     if (tpage.Name.Contains("drl_leveringsregelextra"))
                     {
                         bool extraRegelLine = true;
@@ -289,9 +288,9 @@ namespace Excel2King30.Schemas_5_56
                                                 // CleanUpData still gets the full combo name, suffix
                                                 // included, while the column lookup uses the
                                                 // stripped name.
-                                                regel[cmb.Name.Replace(tpage.Name.Replace("drl_leveringsregelextra", ""), "")]
-                                                    = MainForm.CleanUpData(rec[cmb.ComboSelected], cmb.Name, MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGEL.Columns[cmb.Name.Replace(tpage.Name.Replace("drl_leveringsregelextra", ""), "")].DataType.ToString(),
-                                                        MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGEL.Columns[cmb.Name.Replace(tpage.Name.Replace("drl_leveringsregelextra", ""), "")].MaxLength);
+                                                regel[cmb.Name.WithoutPageNumber(tpage.Name.Replace("drl_leveringsregelextra", ""))]
+                                                    = MainForm.CleanUpData(rec[cmb.ComboSelected], cmb.Name, MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGEL.Columns[cmb.Name.WithoutPageNumber(tpage.Name.Replace("drl_leveringsregelextra", ""))].DataType.ToString(),
+                                                        MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGEL.Columns[cmb.Name.WithoutPageNumber(tpage.Name.Replace("drl_leveringsregelextra", ""))].MaxLength);
                                                 extraRegelLine = false;
                                             }
                                             catch (InvalidCastException ce)
@@ -385,9 +384,9 @@ namespace Excel2King30.Schemas_5_56
                                                 // The column name is found the same way as for extra
                                                 // lines, with the tab suffix removed from the combo
                                                 // name.
-                                                detail[cmb.Name.Replace(tpage.Name.Replace("drl_leveringsregeldetailextra", ""), "")]
-                                                    = MainForm.CleanUpData(rec[cmb.ComboSelected], cmb.Name, MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGELDETAIL.Columns[cmb.Name.Replace(tpage.Name.Replace("drl_leveringsregeldetailextra", ""), "")].DataType.ToString(),
-                                                        MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGELDETAIL.Columns[cmb.Name.Replace(tpage.Name.Replace("drl_leveringsregeldetailextra", ""), "")].MaxLength);
+                                                detail[cmb.Name.WithoutPageNumber(tpage.Name.Replace("drl_leveringsregeldetailextra", ""))]
+                                                    = MainForm.CleanUpData(rec[cmb.ComboSelected], cmb.Name, MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGELDETAIL.Columns[cmb.Name.WithoutPageNumber(tpage.Name.Replace("drl_leveringsregeldetailextra", ""))].DataType.ToString(),
+                                                        MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGELDETAIL.Columns[cmb.Name.WithoutPageNumber(tpage.Name.Replace("drl_leveringsregeldetailextra", ""))].MaxLength);
                                                 extraDetailLine = false;
                                             }
                                             catch (InvalidCastException ce)

@@ -310,13 +310,12 @@ namespace Excel2King30.Schemas_5_56
                                                 // the page suffix removed. For example, page
                                                 // "journaal_postextra2" gives suffix "2", so a
                                                 // control named "OMSCHRIJVING2" maps to column
-                                                // "OMSCHRIJVING". Every occurrence of the suffix is
-                                                // removed, not just the trailing one. CleanUpData
-                                                // still receives the unstripped control name.
-                                                row4[combo.Name.Replace(workpage.Name.Replace("journaal_postextra", ""), "")] =
+                                                // "OMSCHRIJVING". CleanUpData still receives the
+                                                // unstripped control name.
+                                                row4[combo.Name.WithoutPageNumber(workpage.Name.Replace("journaal_postextra", ""))] =
                                                     MainForm.CleanUpData(workrow[combo.ComboSelected], combo.Name,
-                                                    MainForm.dsKING_JOURNAAL.JOURNAALPOST.Columns[combo.Name.Replace(workpage.Name.Replace("journaal_postextra", ""), "")].DataType.ToString(),
-                                                    MainForm.dsKING_JOURNAAL.JOURNAALPOST.Columns[combo.Name.Replace(workpage.Name.Replace("journaal_postextra", ""), "")].MaxLength);
+                                                    MainForm.dsKING_JOURNAAL.JOURNAALPOST.Columns[combo.Name.WithoutPageNumber(workpage.Name.Replace("journaal_postextra", ""))].DataType.ToString(),
+                                                    MainForm.dsKING_JOURNAAL.JOURNAALPOST.Columns[combo.Name.WithoutPageNumber(workpage.Name.Replace("journaal_postextra", ""))].MaxLength);
 												dataPresent = false;
 											}
 											catch (InvalidCastException e)
@@ -408,10 +407,10 @@ namespace Excel2King30.Schemas_5_56
 												//process the field
 												try
 												{
-                                                    row6[combo.Name.Replace(workpage.Name.Replace("journaal_regelextra", ""), "")] =
+                                                    row6[combo.Name.WithoutPageNumber(workpage.Name.Replace("journaal_regelextra", ""))] =
                                                         MainForm.CleanUpData(workrow[combo.ComboSelected], combo.Name,
-                                                        MainForm.dsKING_JOURNAAL.JOURNAALREGEL.Columns[combo.Name.Replace(workpage.Name.Replace("journaal_regelextra", ""), "")].DataType.ToString(),
-                                                        MainForm.dsKING_JOURNAAL.JOURNAALREGEL.Columns[combo.Name.Replace(workpage.Name.Replace("journaal_regelextra", ""), "")].MaxLength);
+                                                        MainForm.dsKING_JOURNAAL.JOURNAALREGEL.Columns[combo.Name.WithoutPageNumber(workpage.Name.Replace("journaal_regelextra", ""))].DataType.ToString(),
+                                                        MainForm.dsKING_JOURNAAL.JOURNAALREGEL.Columns[combo.Name.WithoutPageNumber(workpage.Name.Replace("journaal_regelextra", ""))].MaxLength);
 													dataPresent = false;
 												}
 												catch (InvalidCastException e)
@@ -489,10 +488,10 @@ namespace Excel2King30.Schemas_5_56
 												//process the field
 												try
 												{
-                                                    row7[combo.Name.Replace(workpage.Name.Replace("journaal_hulprekeningextra", ""), "")] =
+                                                    row7[combo.Name.WithoutPageNumber(workpage.Name.Replace("journaal_hulprekeningextra", ""))] =
                                                         MainForm.CleanUpData(workrow[combo.ComboSelected], combo.Name,
-                                                        MainForm.dsKING_JOURNAAL.HULPREKENING.Columns[combo.Name.Replace(workpage.Name.Replace("journaal_hulprekeningextra", ""), "")].DataType.ToString(),
-                                                        MainForm.dsKING_JOURNAAL.HULPREKENING.Columns[combo.Name.Replace(workpage.Name.Replace("journaal_hulprekeningextra", ""), "")].MaxLength);
+                                                        MainForm.dsKING_JOURNAAL.HULPREKENING.Columns[combo.Name.WithoutPageNumber(workpage.Name.Replace("journaal_hulprekeningextra", ""))].DataType.ToString(),
+                                                        MainForm.dsKING_JOURNAAL.HULPREKENING.Columns[combo.Name.WithoutPageNumber(workpage.Name.Replace("journaal_hulprekeningextra", ""))].MaxLength);
 													dataPresent = false;
 												}
 												catch (InvalidCastException e)

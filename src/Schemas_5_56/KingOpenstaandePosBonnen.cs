@@ -193,7 +193,7 @@ namespace Excel2King30.Schemas_5_56
                                                     // "pos_bonregelextra2", the suffix is "2" and
                                                     // control "ARTIKEL2" maps to column "ARTIKEL".
                                                     // CleanUpData still receives the full control name.
-                                                    posregels[ddl.Name.Replace(anyBonRegelTab.Name.Replace("pos_bonregelextra", ""), "")] = MainForm.CleanUpData(excelRow[ddl.ComboSelected], ddl.Name, MainForm.dsKING_OPENSTAANDEPOSBONNEN.POSREGEL.Columns[ddl.Name.Replace(anyBonRegelTab.Name.Replace("pos_bonregelextra", ""), "")].DataType.ToString(), MainForm.dsKING_OPENSTAANDEPOSBONNEN.POSREGEL.Columns[ddl.Name.Replace(anyBonRegelTab.Name.Replace("pos_bonregelextra", ""), "")].MaxLength);
+                                                    posregels[ddl.Name.WithoutPageNumber(anyBonRegelTab.Name.Replace("pos_bonregelextra", ""))] = MainForm.CleanUpData(excelRow[ddl.ComboSelected], ddl.Name, MainForm.dsKING_OPENSTAANDEPOSBONNEN.POSREGEL.Columns[ddl.Name.WithoutPageNumber(anyBonRegelTab.Name.Replace("pos_bonregelextra", ""))].DataType.ToString(), MainForm.dsKING_OPENSTAANDEPOSBONNEN.POSREGEL.Columns[ddl.Name.WithoutPageNumber(anyBonRegelTab.Name.Replace("pos_bonregelextra", ""))].MaxLength);
                                                     bonRegelEmpty = false;
                                                 }
                                                 catch (System.InvalidCastException ex)

@@ -258,7 +258,7 @@ namespace Excel2King30.Schemas_5_56
                                                 // "projectmut_mutatieextra2" gives the suffix "2",
                                                 // so combo "X2" maps to column "X". The unstripped
                                                 // combo name is still what is passed to CleanUpData.
-                                                PROJECTMUTATIEREGELRow[combo.Name.Replace(tab.Name.Replace("projectmut_mutatieextra", ""), "")] = MainForm.CleanUpData(row[combo.ComboSelected], combo.Name, MainForm.dsKING_PROJECTMUTATIES.PROJECTMUTATIEREGEL.Columns[combo.Name.Replace(tab.Name.Replace("projectmut_mutatieextra", ""), "")].DataType.ToString(), MainForm.dsKING_PROJECTMUTATIES.PROJECTMUTATIEREGEL.Columns[combo.Name.Replace(tab.Name.Replace("projectmut_mutatieextra", ""), "")].MaxLength);
+                                                PROJECTMUTATIEREGELRow[combo.Name.WithoutPageNumber(tab.Name.Replace("projectmut_mutatieextra", ""))] = MainForm.CleanUpData(row[combo.ComboSelected], combo.Name, MainForm.dsKING_PROJECTMUTATIES.PROJECTMUTATIEREGEL.Columns[combo.Name.WithoutPageNumber(tab.Name.Replace("projectmut_mutatieextra", ""))].DataType.ToString(), MainForm.dsKING_PROJECTMUTATIES.PROJECTMUTATIEREGEL.Columns[combo.Name.WithoutPageNumber(tab.Name.Replace("projectmut_mutatieextra", ""))].MaxLength);
                                                 projectmut_mutatieextra_isempty = false;
                                             }
                                             catch (System.InvalidCastException ex)
@@ -353,7 +353,7 @@ namespace Excel2King30.Schemas_5_56
                                             {
                                                 // The suffix stripping here works the same way as
                                                 // for the mutatieextra tabs.
-                                                PMR_SERIENUMMERRow[combo.Name.Replace(tab.Name.Replace("projectmut_serieextra", ""), "")] = MainForm.CleanUpData(row[combo.ComboSelected], combo.Name, MainForm.dsKING_PROJECTMUTATIES.PMR_SERIENUMMER.Columns[combo.Name.Replace(tab.Name.Replace("projectmut_serieextra", ""), "")].DataType.ToString(), MainForm.dsKING_PROJECTMUTATIES.PMR_SERIENUMMER.Columns[combo.Name.Replace(tab.Name.Replace("projectmut_serieextra", ""), "")].MaxLength);
+                                                PMR_SERIENUMMERRow[combo.Name.WithoutPageNumber(tab.Name.Replace("projectmut_serieextra", ""))] = MainForm.CleanUpData(row[combo.ComboSelected], combo.Name, MainForm.dsKING_PROJECTMUTATIES.PMR_SERIENUMMER.Columns[combo.Name.WithoutPageNumber(tab.Name.Replace("projectmut_serieextra", ""))].DataType.ToString(), MainForm.dsKING_PROJECTMUTATIES.PMR_SERIENUMMER.Columns[combo.Name.WithoutPageNumber(tab.Name.Replace("projectmut_serieextra", ""))].MaxLength);
                                                 projectmut_serieextra_isempty = false;
                                             }
                                             catch (System.InvalidCastException ex)

@@ -162,9 +162,9 @@ namespace Excel2King30.Schemas_5_56
                                                 // maps onto the same STAFFELTABELREGEL columns as
                                                 // the main line tab. The unstripped name is still
                                                 // passed to CleanUpData.
-                                                bdregelrow[comboHV.Name.Replace(tab.Name.Replace("staffeltabelregelextra", ""), "")] = MainForm.CleanUpData(rowData[comboHV.ComboSelected], comboHV.Name,
-                                                                                          MainForm.dsKING_STAFFELTABELLEN.STAFFELTABELREGEL.Columns[comboHV.Name.Replace(tab.Name.Replace("staffeltabelregelextra", ""), "")].DataType.ToString(),
-                                                                                          MainForm.dsKING_STAFFELTABELLEN.STAFFELTABELREGEL.Columns[comboHV.Name.Replace(tab.Name.Replace("staffeltabelregelextra", ""), "")].MaxLength);
+                                                bdregelrow[comboHV.Name.WithoutPageNumber(tab.Name.Replace("staffeltabelregelextra", ""))] = MainForm.CleanUpData(rowData[comboHV.ComboSelected], comboHV.Name,
+                                                                                          MainForm.dsKING_STAFFELTABELLEN.STAFFELTABELREGEL.Columns[comboHV.Name.WithoutPageNumber(tab.Name.Replace("staffeltabelregelextra", ""))].DataType.ToString(),
+                                                                                          MainForm.dsKING_STAFFELTABELLEN.STAFFELTABELREGEL.Columns[comboHV.Name.WithoutPageNumber(tab.Name.Replace("staffeltabelregelextra", ""))].MaxLength);
                                                 bdregelextraEmpty = false;
                                             }
                                             catch (InvalidCastException ex)

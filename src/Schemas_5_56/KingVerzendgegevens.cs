@@ -287,10 +287,8 @@ namespace Excel2King30.Schemas_5_56
                                                 // The field name is the control name without the
                                                 // tab's suffix. For example, tab "verz_orderextra2"
                                                 // gives suffix "2", so control "AANTAL2" fills
-                                                // column "AANTAL". Replace removes every copy of the
-                                                // suffix, so a suffix that also occurs inside the
-                                                // field name damages that name too.
-                                                rij2[comboBox.Name.Replace(tabPage.Name.Replace("verz_orderextra", ""), "")] = MainForm.CleanUpData(row[comboBox.ComboSelected], comboBox.Name, MainForm.dsKING_VERZENDGEGEVENS.ORDER.Columns[comboBox.Name.Replace(tabPage.Name.Replace("verz_orderextra", ""), "")].DataType.ToString(), MainForm.dsKING_VERZENDGEGEVENS.ORDER.Columns[comboBox.Name.Replace(tabPage.Name.Replace("verz_orderextra", ""), "")].MaxLength);
+                                                // column "AANTAL".
+                                                rij2[comboBox.Name.WithoutPageNumber(tabPage.Name.Replace("verz_orderextra", ""))] = MainForm.CleanUpData(row[comboBox.ComboSelected], comboBox.Name, MainForm.dsKING_VERZENDGEGEVENS.ORDER.Columns[comboBox.Name.WithoutPageNumber(tabPage.Name.Replace("verz_orderextra", ""))].DataType.ToString(), MainForm.dsKING_VERZENDGEGEVENS.ORDER.Columns[comboBox.Name.WithoutPageNumber(tabPage.Name.Replace("verz_orderextra", ""))].MaxLength);
                                                 OrderExtraVoegBakSchon = false;
                                             }
                                             catch (InvalidCastException d)
@@ -380,7 +378,7 @@ namespace Excel2King30.Schemas_5_56
                                         {
                                             try
                                             {
-                                                rij4[comboBox.Name.Replace(tabPage.Name.Replace("verz_ordercolloextra", ""), "")] = MainForm.CleanUpData(row[comboBox.ComboSelected], comboBox.Name, MainForm.dsKING_VERZENDGEGEVENS.ORDERCOLLO.Columns[comboBox.Name.Replace(tabPage.Name.Replace("verz_ordercolloextra", ""), "")].DataType.ToString(), MainForm.dsKING_VERZENDGEGEVENS.ORDERCOLLO.Columns[comboBox.Name.Replace(tabPage.Name.Replace("verz_ordercolloextra", ""), "")].MaxLength);
+                                                rij4[comboBox.Name.WithoutPageNumber(tabPage.Name.Replace("verz_ordercolloextra", ""))] = MainForm.CleanUpData(row[comboBox.ComboSelected], comboBox.Name, MainForm.dsKING_VERZENDGEGEVENS.ORDERCOLLO.Columns[comboBox.Name.WithoutPageNumber(tabPage.Name.Replace("verz_ordercolloextra", ""))].DataType.ToString(), MainForm.dsKING_VERZENDGEGEVENS.ORDERCOLLO.Columns[comboBox.Name.WithoutPageNumber(tabPage.Name.Replace("verz_ordercolloextra", ""))].MaxLength);
                                                 orderColloExtraVoegBak = false;
                                             }
                                             catch(InvalidCastException d)

@@ -166,9 +166,8 @@ namespace Excel2King30.Schemas_5_66
                                                 // The column name is the label name with the tab's
                                                 // suffix removed. For example, tab "adv_regelextra2"
                                                 // gives suffix "2", so label "ARTIKEL2" maps to
-                                                // column "ARTIKEL". Replace strips every occurrence
-                                                // of the suffix, not only the trailing one.
-                                                newAdriesRegel[labelDropDown.Name.Replace(tp.Name.Replace("adv_regelextra", ""), "")] = MainForm.CleanUpData(Read_rij[labelDropDown.ComboSelected], labelDropDown.Name, MainForm.dsKING_BESTELADVIEZEN.BESTELADVIESREGEL.Columns[labelDropDown.Name.Replace(tp.Name.Replace("adv_regelextra", ""), "")].DataType.ToString(), MainForm.dsKING_BESTELADVIEZEN.BESTELADVIESREGEL.Columns[labelDropDown.Name.Replace(tp.Name.Replace("adv_regelextra", ""), "")].MaxLength);
+                                                // column "ARTIKEL".
+                                                newAdriesRegel[labelDropDown.Name.WithoutPageNumber(tp.Name.Replace("adv_regelextra", ""))] = MainForm.CleanUpData(Read_rij[labelDropDown.ComboSelected], labelDropDown.Name, MainForm.dsKING_BESTELADVIEZEN.BESTELADVIESREGEL.Columns[labelDropDown.Name.WithoutPageNumber(tp.Name.Replace("adv_regelextra", ""))].DataType.ToString(), MainForm.dsKING_BESTELADVIEZEN.BESTELADVIESREGEL.Columns[labelDropDown.Name.WithoutPageNumber(tp.Name.Replace("adv_regelextra", ""))].MaxLength);
                                                 skipExtraRegel = false;
                                             }
                                             catch (InvalidCastException e)

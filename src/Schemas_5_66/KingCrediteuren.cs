@@ -1525,7 +1525,7 @@ namespace Excel2King30.Schemas_5_66
                                         {
                                             try
                                             {
-                                                NAW_CONTACTPERSOONrow[cmb.Name.Replace(comboboxElement.Name.Replace("naw_cpextra", ""), "")] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.NAW_CONTACTPERSOON.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_cpextra", ""), "")].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_CONTACTPERSOON.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_cpextra", ""), "")].MaxLength);
+                                                NAW_CONTACTPERSOONrow[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_cpextra", ""))] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.NAW_CONTACTPERSOON.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_cpextra", ""))].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_CONTACTPERSOON.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_cpextra", ""))].MaxLength);
                                                 empty = false;
                                             }
                                             catch (System.InvalidCastException err)
@@ -1599,7 +1599,7 @@ namespace Excel2King30.Schemas_5_66
                                         {
                                             try
                                             {
-                                                CP_FUNCTIErow[cmb.Name.Replace(comboboxElement.Name.Replace("naw_cpfunctieextra", ""), "")] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.CP_FUNCTIE.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_cpfunctieextra", ""), "")].DataType.ToString(), MainForm.dsKING_CREDITEUREN.CP_FUNCTIE.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_cpfunctieextra", ""), "")].MaxLength);
+                                                CP_FUNCTIErow[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_cpfunctieextra", ""))] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.CP_FUNCTIE.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_cpfunctieextra", ""))].DataType.ToString(), MainForm.dsKING_CREDITEUREN.CP_FUNCTIE.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_cpfunctieextra", ""))].MaxLength);
                                                 empty = false;
                                             }
                                             catch (System.InvalidCastException err)
@@ -1674,7 +1674,7 @@ namespace Excel2King30.Schemas_5_66
                                         {
                                             try
                                             {
-                                                CP_SELECTIErow[cmb.Name.Replace(comboboxElement.Name.Replace("naw_cpselectieextra", ""), "")] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.CP_SELECTIE.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_cpselectieextra", ""), "")].DataType.ToString(), MainForm.dsKING_CREDITEUREN.CP_SELECTIE.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_cpselectieextra", ""), "")].MaxLength);
+                                                CP_SELECTIErow[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_cpselectieextra", ""))] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.CP_SELECTIE.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_cpselectieextra", ""))].DataType.ToString(), MainForm.dsKING_CREDITEUREN.CP_SELECTIE.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_cpselectieextra", ""))].MaxLength);
                                                 empty = false;
                                             }
                                             catch (System.InvalidCastException err)
@@ -1752,7 +1752,7 @@ namespace Excel2King30.Schemas_5_66
                                         {
                                             try
                                             {
-                                                NAW_VERZENDADRESrow[cmb.Name.Replace("BEST_", "").Replace(comboboxElement.Name.Replace("naw_besteladrextra", ""), "")] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name.Replace("BEST_", ""), MainForm.dsKING_CREDITEUREN.NAW_VERZENDADRES.Columns[cmb.Name.Replace("BEST_", "").Replace(comboboxElement.Name.Replace("naw_besteladrextra", ""), "")].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_VERZENDADRES.Columns[cmb.Name.Replace("BEST_", "").Replace(comboboxElement.Name.Replace("naw_besteladrextra", ""), "")].MaxLength);
+                                                NAW_VERZENDADRESrow[cmb.Name.Replace("BEST_", "").WithoutPageNumber(comboboxElement.Name.Replace("naw_besteladrextra", ""))] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name.Replace("BEST_", ""), MainForm.dsKING_CREDITEUREN.NAW_VERZENDADRES.Columns[cmb.Name.Replace("BEST_", "").WithoutPageNumber(comboboxElement.Name.Replace("naw_besteladrextra", ""))].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_VERZENDADRES.Columns[cmb.Name.Replace("BEST_", "").WithoutPageNumber(comboboxElement.Name.Replace("naw_besteladrextra", ""))].MaxLength);
                                                 empty = false;
                                             }
                                             catch (System.InvalidCastException err)
@@ -1823,7 +1823,7 @@ namespace Excel2King30.Schemas_5_66
                                         {
                                             try
                                             {
-                                                NAW_SELECTIErow[cmb.Name.Replace(comboboxElement.Name.Replace("naw_selectieextra", ""), "")] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.NAW_SELECTIE.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_selectieextra", ""), "")].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_SELECTIE.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_selectieextra", ""), "")].MaxLength);
+                                                NAW_SELECTIErow[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_selectieextra", ""))] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.NAW_SELECTIE.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_selectieextra", ""))].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_SELECTIE.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_selectieextra", ""))].MaxLength);
                                                 empty = false;
                                             }
                                             catch (System.InvalidCastException err)
@@ -1887,7 +1887,7 @@ namespace Excel2King30.Schemas_5_66
                                         {
                                             try
                                             {
-                                                NAW_BANKREKENINGrow[cmb.Name.Replace(comboboxElement.Name.Replace("naw_bankextra", ""), "")] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.NAW_BANKREKENING.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_bankextra", ""), "")].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_BANKREKENING.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_bankextra", ""), "")].MaxLength);
+                                                NAW_BANKREKENINGrow[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_bankextra", ""))] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.NAW_BANKREKENING.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_bankextra", ""))].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_BANKREKENING.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_bankextra", ""))].MaxLength);
                                                 empty = false;
                                             }
                                             catch (System.InvalidCastException err)
@@ -1953,7 +1953,7 @@ namespace Excel2King30.Schemas_5_66
                                         {
                                             try
                                             {
-                                                NAW_DOCUMENT_INSTELLINGrow[cmb.Name.Replace(comboboxElement.Name.Replace("naw_documentextra", ""), "")] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.NAW_DOCUMENT_INSTELLING.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_documentextra", ""), "")].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_DOCUMENT_INSTELLING.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_documentextra", ""), "")].MaxLength);
+                                                NAW_DOCUMENT_INSTELLINGrow[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_documentextra", ""))] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.NAW_DOCUMENT_INSTELLING.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_documentextra", ""))].DataType.ToString(), MainForm.dsKING_CREDITEUREN.NAW_DOCUMENT_INSTELLING.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_documentextra", ""))].MaxLength);
                                                 empty = false;
                                             }
                                             catch (System.InvalidCastException err)
@@ -2021,7 +2021,7 @@ namespace Excel2King30.Schemas_5_66
                                         {
                                             try
                                             {
-                                                EXTRA_DOC_REGELrow[cmb.Name.Replace(comboboxElement.Name.Replace("naw_documentregelsextra", ""), "")] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.DOC_REGEL.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_documentregelsextra", ""), "")].DataType.ToString(), MainForm.dsKING_CREDITEUREN.DOC_REGEL.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_documentregelsextra", ""), "")].MaxLength);
+                                                EXTRA_DOC_REGELrow[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_documentregelsextra", ""))] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.DOC_REGEL.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_documentregelsextra", ""))].DataType.ToString(), MainForm.dsKING_CREDITEUREN.DOC_REGEL.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_documentregelsextra", ""))].MaxLength);
                                                 empty = false;
                                             }
                                             catch (System.InvalidCastException err)
@@ -2102,7 +2102,7 @@ namespace Excel2King30.Schemas_5_66
                                         {
                                             try
                                             {
-                                                DOC_CONTACTPERSOONrow[cmb.Name.Replace(comboboxElement.Name.Replace("naw_documentcontactpersoonextra", ""), "")] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.DOC_CONTACTPERSOON.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_documentcontactpersoonextra", ""), "")].DataType.ToString(), MainForm.dsKING_CREDITEUREN.DOC_CONTACTPERSOON.Columns[cmb.Name.Replace(comboboxElement.Name.Replace("naw_documentcontactpersoonextra", ""), "")].MaxLength);
+                                                DOC_CONTACTPERSOONrow[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_documentcontactpersoonextra", ""))] = MainForm.CleanUpData(ExcelRow[cmb.ComboSelected], cmb.Name, MainForm.dsKING_CREDITEUREN.DOC_CONTACTPERSOON.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_documentcontactpersoonextra", ""))].DataType.ToString(), MainForm.dsKING_CREDITEUREN.DOC_CONTACTPERSOON.Columns[cmb.Name.WithoutPageNumber(comboboxElement.Name.Replace("naw_documentcontactpersoonextra", ""))].MaxLength);
                                                 empty = false;
                                             }
                                             catch (System.InvalidCastException err)

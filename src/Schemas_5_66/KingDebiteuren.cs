@@ -1703,10 +1703,8 @@ namespace Excel2King30.Schemas_5_66
                                                     // The extra tab's suffix is removed from the control
                                                     // name to get the column. For example, tab
                                                     // "naw_cpextra2" has suffix "2", so control
-                                                    // "CP_NAAM2" maps to column "CP_NAAM". Replace
-                                                    // removes every occurrence of the suffix, so a
-                                                    // column name that contains it would be altered too.
-                                                    NAW_CONTACTPERSOONRow[ldd.Name.Replace(tp.Name.Replace("naw_cpextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_CONTACTPERSOON.Columns[ldd.Name.Replace(tp.Name.Replace("naw_cpextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_CONTACTPERSOON.Columns[ldd.Name.Replace(tp.Name.Replace("naw_cpextra", ""), "")].MaxLength);
+                                                    // "CP_NAAM2" maps to column "CP_NAAM".
+                                                    NAW_CONTACTPERSOONRow[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_cpextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_CONTACTPERSOON.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_cpextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_CONTACTPERSOON.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_cpextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -1786,7 +1784,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    CP_FUNCTIERow[ldd.Name.Replace(tp.Name.Replace("naw_cpfunctieextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.CP_FUNCTIE.Columns[ldd.Name.Replace(tp.Name.Replace("naw_cpfunctieextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.CP_FUNCTIE.Columns[ldd.Name.Replace(tp.Name.Replace("naw_cpfunctieextra", ""), "")].MaxLength);
+                                                    CP_FUNCTIERow[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_cpfunctieextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.CP_FUNCTIE.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_cpfunctieextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.CP_FUNCTIE.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_cpfunctieextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -1867,7 +1865,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    CP_SELECTIERow[ldd.Name.Replace(tp.Name.Replace("naw_cpselectieextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.CP_SELECTIE.Columns[ldd.Name.Replace(tp.Name.Replace("naw_cpselectieextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.CP_SELECTIE.Columns[ldd.Name.Replace(tp.Name.Replace("naw_cpselectieextra", ""), "")].MaxLength);
+                                                    CP_SELECTIERow[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_cpselectieextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.CP_SELECTIE.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_cpselectieextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.CP_SELECTIE.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_cpselectieextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -1952,7 +1950,7 @@ namespace Excel2King30.Schemas_5_66
                                                     // suffix. The name passed to CleanUpData strips
                                                     // "BEST_" instead, so it can differ from the column
                                                     // name.
-                                                    NAW_VERZENDADRESRow[ldd.Name.Replace("VERZ_", "").Replace(tp.Name.Replace("naw_verzendadrextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name.Replace("BEST_", ""), MainForm.dsKING_DEBITEUREN.NAW_VERZENDADRES.Columns[ldd.Name.Replace("VERZ_", "").Replace(tp.Name.Replace("naw_verzendadrextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_VERZENDADRES.Columns[ldd.Name.Replace("VERZ_", "").Replace(tp.Name.Replace("naw_verzendadrextra", ""), "")].MaxLength);
+                                                    NAW_VERZENDADRESRow[ldd.Name.Replace("VERZ_", "").WithoutPageNumber(tp.Name.Replace("naw_verzendadrextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name.Replace("BEST_", ""), MainForm.dsKING_DEBITEUREN.NAW_VERZENDADRES.Columns[ldd.Name.Replace("VERZ_", "").WithoutPageNumber(tp.Name.Replace("naw_verzendadrextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_VERZENDADRES.Columns[ldd.Name.Replace("VERZ_", "").WithoutPageNumber(tp.Name.Replace("naw_verzendadrextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -2025,7 +2023,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    NAW_BANKREKENINGRow[ldd.Name.Replace(tp.Name.Replace("naw_bankextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_BANKREKENING.Columns[ldd.Name.Replace(tp.Name.Replace("naw_bankextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_BANKREKENING.Columns[ldd.Name.Replace(tp.Name.Replace("naw_bankextra", ""), "")].MaxLength);
+                                                    NAW_BANKREKENINGRow[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_bankextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_BANKREKENING.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_bankextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_BANKREKENING.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_bankextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -2101,7 +2099,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    BANK_INCASSOMACHTIGINGRow[ldd.Name.Replace(tp.Name.Replace("incassomachtigingenextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.BANK_INCASSOMACHTIGING.Columns[ldd.Name.Replace(tp.Name.Replace("incassomachtigingenextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.BANK_INCASSOMACHTIGING.Columns[ldd.Name.Replace(tp.Name.Replace("incassomachtigingenextra", ""), "")].MaxLength);
+                                                    BANK_INCASSOMACHTIGINGRow[ldd.Name.WithoutPageNumber(tp.Name.Replace("incassomachtigingenextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.BANK_INCASSOMACHTIGING.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("incassomachtigingenextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.BANK_INCASSOMACHTIGING.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("incassomachtigingenextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -2184,7 +2182,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    INCASSOMACHTIGING_GEBRUIKTRow[ldd.Name.Replace(tp.Name.Replace("incassomachtiginggebruiktextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.INCASSOMACHTIGING_GEBRUIKT.Columns[ldd.Name.Replace(tp.Name.Replace("incassomachtiginggebruiktextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.INCASSOMACHTIGING_GEBRUIKT.Columns[ldd.Name.Replace(tp.Name.Replace("incassomachtiginggebruiktextra", ""), "")].MaxLength);
+                                                    INCASSOMACHTIGING_GEBRUIKTRow[ldd.Name.WithoutPageNumber(tp.Name.Replace("incassomachtiginggebruiktextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.INCASSOMACHTIGING_GEBRUIKT.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("incassomachtiginggebruiktextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.INCASSOMACHTIGING_GEBRUIKT.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("incassomachtiginggebruiktextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -2381,7 +2379,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    NAW_SELECTIERow[ldd.Name.Replace(tp.Name.Replace("naw_selectieextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_SELECTIE.Columns[ldd.Name.Replace(tp.Name.Replace("naw_selectieextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_SELECTIE.Columns[ldd.Name.Replace(tp.Name.Replace("naw_selectieextra", ""), "")].MaxLength);
+                                                    NAW_SELECTIERow[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_selectieextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_SELECTIE.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_selectieextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_SELECTIE.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_selectieextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -2452,7 +2450,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    NAW_DOCUMENT_INSTELLINGRow[ldd.Name.Replace(tp.Name.Replace("naw_documentextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_DOCUMENT_INSTELLING.Columns[ldd.Name.Replace(tp.Name.Replace("naw_documentextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_DOCUMENT_INSTELLING.Columns[ldd.Name.Replace(tp.Name.Replace("naw_documentextra", ""), "")].MaxLength);
+                                                    NAW_DOCUMENT_INSTELLINGRow[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_documentextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_DOCUMENT_INSTELLING.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_documentextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_DOCUMENT_INSTELLING.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_documentextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -2525,7 +2523,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    DOC_REGELRow[ldd.Name.Replace(tp.Name.Replace("naw_documentregelsextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.DOC_REGEL.Columns[ldd.Name.Replace(tp.Name.Replace("naw_documentregelsextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.DOC_REGEL.Columns[ldd.Name.Replace(tp.Name.Replace("naw_documentregelsextra", ""), "")].MaxLength);
+                                                    DOC_REGELRow[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_documentregelsextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.DOC_REGEL.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_documentregelsextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.DOC_REGEL.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_documentregelsextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -2607,7 +2605,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    DOC_CONTACTPERSOONRow[ldd.Name.Replace(tp.Name.Replace("naw_documentcontactpersoonextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.DOC_CONTACTPERSOON.Columns[ldd.Name.Replace(tp.Name.Replace("naw_documentcontactpersoonextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.DOC_CONTACTPERSOON.Columns[ldd.Name.Replace(tp.Name.Replace("naw_documentcontactpersoonextra", ""), "")].MaxLength);
+                                                    DOC_CONTACTPERSOONRow[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_documentcontactpersoonextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.DOC_CONTACTPERSOON.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_documentcontactpersoonextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.DOC_CONTACTPERSOON.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_documentcontactpersoonextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)
@@ -2686,7 +2684,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    NAW_WEBWINKELRow[ldd.Name.Replace(tp.Name.Replace("naw_webwinkelextra", ""), "")] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_WEBWINKEL.Columns[ldd.Name.Replace(tp.Name.Replace("naw_webwinkelextra", ""), "")].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_WEBWINKEL.Columns[ldd.Name.Replace(tp.Name.Replace("naw_webwinkelextra", ""), "")].MaxLength);
+                                                    NAW_WEBWINKELRow[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_webwinkelextra", ""))] = MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.NAW_WEBWINKEL.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_webwinkelextra", ""))].DataType.ToString(), MainForm.dsKING_DEBITEUREN.NAW_WEBWINKEL.Columns[ldd.Name.WithoutPageNumber(tp.Name.Replace("naw_webwinkelextra", ""))].MaxLength);
                                                     doit = false;
                                                 }
                                                 catch (System.InvalidCastException ivex)

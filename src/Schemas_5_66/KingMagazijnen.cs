@@ -288,7 +288,7 @@ namespace Excel2King30.Schemas_5_66
                                                 // "magazijnlocatieextra2" strips "2" from each
                                                 // control name, which also removes any other "2"
                                                 // inside the name.
-                                                dbMagLocatieListRow[comboBox.Name.Replace(tabpage.Name.Replace("magazijnlocatieextra", ""), "")] = MainForm.CleanUpData(ExcelRow[comboBox.ComboSelected], comboBox.Name, MainForm.dsKING_MAGAZIJNEN.MAG_LOCATIE.Columns[comboBox.Name.Replace(tabpage.Name.Replace("magazijnlocatieextra", ""), "")].DataType.ToString(), MainForm.dsKING_MAGAZIJNEN.MAG_LOCATIE.Columns[comboBox.Name.Replace(tabpage.Name.Replace("magazijnlocatieextra", ""), "")].MaxLength);
+                                                dbMagLocatieListRow[comboBox.Name.WithoutPageNumber(tabpage.Name.Replace("magazijnlocatieextra", ""))] = MainForm.CleanUpData(ExcelRow[comboBox.ComboSelected], comboBox.Name, MainForm.dsKING_MAGAZIJNEN.MAG_LOCATIE.Columns[comboBox.Name.WithoutPageNumber(tabpage.Name.Replace("magazijnlocatieextra", ""))].DataType.ToString(), MainForm.dsKING_MAGAZIJNEN.MAG_LOCATIE.Columns[comboBox.Name.WithoutPageNumber(tabpage.Name.Replace("magazijnlocatieextra", ""))].MaxLength);
                                                 mvMagazijnLocatieEmpty = false;
                                             }
                                             catch (System.InvalidCastException e)

@@ -273,10 +273,8 @@ namespace Excel2King30.Schemas_5_66
                                                 // suffix removed. For example, tab
                                                 // "mgz_ontvangstregelextra2" gives the suffix "2",
                                                 // so control "Aantal2" maps to column "Aantal".
-                                                // Replace removes every occurrence of the suffix,
-                                                // not only the last one. With an empty suffix, the
-                                                // name is used unchanged.
-                                                MAGAZIJNONTVANGSTREGELRow[cmb.Name.Replace(mgzt.Name.Replace("mgz_ontvangstregelextra", ""), "")] = MainForm.CleanUpData(dr[cmb.ComboSelected], cmb.Name, MainForm.dsKING_MAGAZIJNONTVANGSTEN.MAGAZIJNONTVANGSTREGEL.Columns[cmb.Name.Replace(mgzt.Name.Replace("mgz_ontvangstregelextra", ""), "")].DataType.ToString(), MainForm.dsKING_MAGAZIJNONTVANGSTEN.MAGAZIJNONTVANGSTREGEL.Columns[cmb.Name.Replace(mgzt.Name.Replace("mgz_ontvangstregelextra", ""), "")].MaxLength);
+                                                // With an empty suffix, the name is used unchanged.
+                                                MAGAZIJNONTVANGSTREGELRow[cmb.Name.WithoutPageNumber(mgzt.Name.Replace("mgz_ontvangstregelextra", ""))] = MainForm.CleanUpData(dr[cmb.ComboSelected], cmb.Name, MainForm.dsKING_MAGAZIJNONTVANGSTEN.MAGAZIJNONTVANGSTREGEL.Columns[cmb.Name.WithoutPageNumber(mgzt.Name.Replace("mgz_ontvangstregelextra", ""))].DataType.ToString(), MainForm.dsKING_MAGAZIJNONTVANGSTEN.MAGAZIJNONTVANGSTREGEL.Columns[cmb.Name.WithoutPageNumber(mgzt.Name.Replace("mgz_ontvangstregelextra", ""))].MaxLength);
                                                 emptyOntvangstregelextra = false;
                                             }
                                             catch (InvalidCastException ex)
@@ -375,7 +373,7 @@ namespace Excel2King30.Schemas_5_66
                                                 // the tab suffix removed, the same way as for extra
                                                 // lines, but the columns are looked up in
                                                 // MAGAZIJNONTVANGSTREGELDETAIL.
-                                                MAGAZIJNONTVANGSTREGELDETAILRow[cmb.Name.Replace(mgzt.Name.Replace("mgz_ontvangstspecificatieregelextra", ""), "")] = MainForm.CleanUpData(dr[cmb.ComboSelected], cmb.Name, MainForm.dsKING_MAGAZIJNONTVANGSTEN.MAGAZIJNONTVANGSTREGELDETAIL.Columns[cmb.Name.Replace(mgzt.Name.Replace("mgz_ontvangstspecificatieregelextra", ""), "")].DataType.ToString(), MainForm.dsKING_MAGAZIJNONTVANGSTEN.MAGAZIJNONTVANGSTREGELDETAIL.Columns[cmb.Name.Replace(mgzt.Name.Replace("mgz_ontvangstspecificatieregelextra", ""), "")].MaxLength);
+                                                MAGAZIJNONTVANGSTREGELDETAILRow[cmb.Name.WithoutPageNumber(mgzt.Name.Replace("mgz_ontvangstspecificatieregelextra", ""))] = MainForm.CleanUpData(dr[cmb.ComboSelected], cmb.Name, MainForm.dsKING_MAGAZIJNONTVANGSTEN.MAGAZIJNONTVANGSTREGELDETAIL.Columns[cmb.Name.WithoutPageNumber(mgzt.Name.Replace("mgz_ontvangstspecificatieregelextra", ""))].DataType.ToString(), MainForm.dsKING_MAGAZIJNONTVANGSTEN.MAGAZIJNONTVANGSTREGELDETAIL.Columns[cmb.Name.WithoutPageNumber(mgzt.Name.Replace("mgz_ontvangstspecificatieregelextra", ""))].MaxLength);
                                                 emptyOntvangstregelextra = false;
                                             }
                                             catch (InvalidCastException ex)

@@ -1070,10 +1070,10 @@ namespace Excel2King30.Schemas_5_66
                                                 try
                                                 {
                                                     // cut off the extra tabname to get the real records
-                                                    rowOrdercollo[labeldropdown.Name.Replace(tabpage.Name.Replace("order_ordercolliextra", ""), "")] = MainForm.CleanUpData(row[labeldropdown.ComboSelected],
+                                                    rowOrdercollo[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_ordercolliextra", ""))] = MainForm.CleanUpData(row[labeldropdown.ComboSelected],
                                                                                                                                                                         labeldropdown.Name,
-                                                                                                                                                                        MainForm.dsKING_ORDERS.ORDERCOLLO.Columns[labeldropdown.Name.Replace(tabpage.Name.Replace("order_ordercolliextra", ""), "")].DataType.ToString(),
-                                                                                                                                                                        MainForm.dsKING_ORDERS.ORDERCOLLO.Columns[labeldropdown.Name.Replace(tabpage.Name.Replace("order_ordercolliextra", ""), "")].MaxLength);
+                                                                                                                                                                        MainForm.dsKING_ORDERS.ORDERCOLLO.Columns[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_ordercolliextra", ""))].DataType.ToString(),
+                                                                                                                                                                        MainForm.dsKING_ORDERS.ORDERCOLLO.Columns[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_ordercolliextra", ""))].MaxLength);
                                                     OneextraOO = false;
                                                 }
                                                 catch (InvalidCastException Fout)
@@ -1142,10 +1142,10 @@ namespace Excel2King30.Schemas_5_66
                                                 try
                                                 {
                                                     // cut off the extra tabname to get the real records
-                                                    rowOrderregel[labeldropdown.Name.Replace(tabpage.Name.Replace("order_orderregelsextra", ""), "")] = MainForm.CleanUpData(row[labeldropdown.ComboSelected],
+                                                    rowOrderregel[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_orderregelsextra", ""))] = MainForm.CleanUpData(row[labeldropdown.ComboSelected],
                                                                                                                                                                                 labeldropdown.Name,
-                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGEL.Columns[labeldropdown.Name.Replace(tabpage.Name.Replace("order_orderregelsextra", ""), "")].DataType.ToString(),
-                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGEL.Columns[labeldropdown.Name.Replace(tabpage.Name.Replace("order_orderregelsextra", ""), "")].MaxLength);
+                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGEL.Columns[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_orderregelsextra", ""))].DataType.ToString(),
+                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGEL.Columns[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_orderregelsextra", ""))].MaxLength);
                                                     OneextraOrderRegels = false;
                                                 }
                                                 catch (InvalidCastException Fout)
@@ -1190,10 +1190,10 @@ namespace Excel2King30.Schemas_5_66
                                                 try
                                                 {
                                                     // cut off the extra tabname to get the real records
-                                                    rowOrderregel[labeldropdown.Name.Replace(tabpage.Name.Replace("order_orderregels2extra", ""), "")] = MainForm.CleanUpData(row[labeldropdown.ComboSelected],
+                                                    rowOrderregel[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_orderregels2extra", ""))] = MainForm.CleanUpData(row[labeldropdown.ComboSelected],
                                                                                                                                                                                 labeldropdown.Name,
-                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGEL.Columns[labeldropdown.Name.Replace(tabpage.Name.Replace("order_orderregels2extra", ""), "")].DataType.ToString(),
-                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGEL.Columns[labeldropdown.Name.Replace(tabpage.Name.Replace("order_orderregels2extra", ""), "")].MaxLength);
+                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGEL.Columns[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_orderregels2extra", ""))].DataType.ToString(),
+                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGEL.Columns[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_orderregels2extra", ""))].MaxLength);
                                                     OneextraOrderRegels = false;
                                                 }
                                                 catch (InvalidCastException Fout)
@@ -1270,10 +1270,10 @@ namespace Excel2King30.Schemas_5_66
                                                 try
                                                 {
                                                     // cut off the extra tabname to get the real records
-                                                    rowOrderregeldetail[labeldropdown.Name.Replace(tabpage.Name.Replace("order_orderregeldetailsextra", ""), "")] = MainForm.CleanUpData(row[labeldropdown.ComboSelected],
+                                                    rowOrderregeldetail[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_orderregeldetailsextra", ""))] = MainForm.CleanUpData(row[labeldropdown.ComboSelected],
                                                                                                                                                                                 labeldropdown.Name,
-                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGELDETAIL.Columns[labeldropdown.Name.Replace(tabpage.Name.Replace("order_orderregeldetailsextra", ""), "")].DataType.ToString(),
-                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGELDETAIL.Columns[labeldropdown.Name.Replace(tabpage.Name.Replace("order_orderregeldetailsextra", ""), "")].MaxLength);
+                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGELDETAIL.Columns[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_orderregeldetailsextra", ""))].DataType.ToString(),
+                                                                                                                                                                                MainForm.dsKING_ORDERS.ORDERREGELDETAIL.Columns[labeldropdown.Name.WithoutPageNumber(tabpage.Name.Replace("order_orderregeldetailsextra", ""))].MaxLength);
                                                     OneextraOrderDetails = false;
                                                 }
                                                 catch (InvalidCastException Fout)

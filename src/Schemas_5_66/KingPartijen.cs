@@ -262,7 +262,7 @@ namespace Excel2King30.Schemas_5_66
                                                 // get the PARTIJ column name. For example, a tab
                                                 // "par_partijextra2" with combo "PARTIJNUMMER2" maps
                                                 // to column "PARTIJNUMMER".
-                                                partijRow[combo.Name.Replace(extraComboItem.Name.Replace("par_partijextra", ""), "")] = MainForm.CleanUpData(drow[combo.ComboSelected], combo.Name, MainForm.dsKING_PARTIJEN.PARTIJ.Columns[combo.Name.Replace(extraComboItem.Name.Replace("par_partijextra", ""), "")].DataType.ToString(), MainForm.dsKING_PARTIJEN.PARTIJ.Columns[combo.Name.Replace(extraComboItem.Name.Replace("par_partijextra", ""), "")].MaxLength);
+                                                partijRow[combo.Name.WithoutPageNumber(extraComboItem.Name.Replace("par_partijextra", ""))] = MainForm.CleanUpData(drow[combo.ComboSelected], combo.Name, MainForm.dsKING_PARTIJEN.PARTIJ.Columns[combo.Name.WithoutPageNumber(extraComboItem.Name.Replace("par_partijextra", ""))].DataType.ToString(), MainForm.dsKING_PARTIJEN.PARTIJ.Columns[combo.Name.WithoutPageNumber(extraComboItem.Name.Replace("par_partijextra", ""))].MaxLength);
                                                 // Despite its name, tableHasChildRecords becomes
                                                 // false once any field on this tab received data.
                                                 // From then on, false means "this tab produced a
@@ -363,7 +363,7 @@ namespace Excel2King30.Schemas_5_66
                                                 // extra Partij tabs. For example, "OMSCHRIJVING3" on
                                                 // a tab "par_factuurtekstextra3" maps to column
                                                 // "OMSCHRIJVING".
-                                                partijFactuurtekstRow[combo.Name.Replace(extraComboItem.Name.Replace("par_factuurtekstextra", ""), "")] = MainForm.CleanUpData(drow[combo.ComboSelected], combo.Name, MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKST.Columns[combo.Name.Replace(extraComboItem.Name.Replace("par_factuurtekstextra", ""), "")].DataType.ToString(), MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKST.Columns[combo.Name.Replace(extraComboItem.Name.Replace("par_factuurtekstextra", ""), "")].MaxLength);
+                                                partijFactuurtekstRow[combo.Name.WithoutPageNumber(extraComboItem.Name.Replace("par_factuurtekstextra", ""))] = MainForm.CleanUpData(drow[combo.ComboSelected], combo.Name, MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKST.Columns[combo.Name.WithoutPageNumber(extraComboItem.Name.Replace("par_factuurtekstextra", ""))].DataType.ToString(), MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKST.Columns[combo.Name.WithoutPageNumber(extraComboItem.Name.Replace("par_factuurtekstextra", ""))].MaxLength);
                                                 tableHasChildRecords = false;
                                             }
                                             catch (System.InvalidCastException err)

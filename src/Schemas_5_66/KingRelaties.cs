@@ -1360,7 +1360,7 @@ namespace Excel2King30.Schemas_5_66
                                                 // which is removed from the control name to get the
                                                 // column. For example, tab naw_cpextra2 removes
                                                 // every "2" from the control name.
-                                                nContactpersoon[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_cpextra",""),"")] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.NAW_CONTACTPERSOON.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_cpextra", ""), "")].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_CONTACTPERSOON.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_cpextra", ""), "")].MaxLength);
+                                                nContactpersoon[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_cpextra",""))] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.NAW_CONTACTPERSOON.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_cpextra", ""))].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_CONTACTPERSOON.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_cpextra", ""))].MaxLength);
 												Hasdata = false;
 											}
 											catch (InvalidCastException ice)
@@ -1439,7 +1439,7 @@ namespace Excel2King30.Schemas_5_66
 										{
 											// The tab suffix after "naw_cpfunctieextra" is removed
 											// from the control name to find the CP_FUNCTIE column.
-											nCpFunctie[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_cpfunctieextra",""),"")] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.CP_FUNCTIE.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_cpfunctieextra",""),"")].DataType.ToString(), MainForm.dsKING_RELATIES.CP_FUNCTIE.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_cpfunctieextra", ""), "")].MaxLength);
+											nCpFunctie[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_cpfunctieextra",""))] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.CP_FUNCTIE.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_cpfunctieextra",""))].DataType.ToString(), MainForm.dsKING_RELATIES.CP_FUNCTIE.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_cpfunctieextra", ""))].MaxLength);
 											Hasdata = false;
 										}
 										catch (InvalidCastException ice)
@@ -1511,7 +1511,7 @@ namespace Excel2King30.Schemas_5_66
 										{
 											// The suffix after "naw_cpselectieextra" is removed to
 											// find the CP_SELECTIE column.
-											nCpSelectie[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_cpselectieextra",""),"")] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.CP_SELECTIE.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_cpselectieextra",""),"")].DataType.ToString(), MainForm.dsKING_RELATIES.CP_SELECTIE.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_cpselectieextra", ""), "")].MaxLength);
+											nCpSelectie[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_cpselectieextra",""))] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.CP_SELECTIE.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_cpselectieextra",""))].DataType.ToString(), MainForm.dsKING_RELATIES.CP_SELECTIE.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_cpselectieextra", ""))].MaxLength);
 											Hasdata = false;
 										}
 										catch (InvalidCastException ice)
@@ -1574,7 +1574,7 @@ namespace Excel2King30.Schemas_5_66
 											{
                                                 // "VERZ_" and the tab suffix are both removed to
                                                 // find the NAW_VERZENDADRES column.
-                                                nVerzendadres[RapsodieComboBox.Name.Replace("VERZ_","").Replace(tp.Name.Replace("naw_verzendadrextra",""),"")] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name.Replace("BEST_",""), MainForm.dsKING_RELATIES.NAW_VERZENDADRES.Columns[RapsodieComboBox.Name.Replace("VERZ_", "").Replace(tp.Name.Replace("naw_verzendadrextra", ""), "")].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_VERZENDADRES.Columns[RapsodieComboBox.Name.Replace("VERZ_", "").Replace(tp.Name.Replace("naw_verzendadrextra", ""), "")].MaxLength);
+                                                nVerzendadres[RapsodieComboBox.Name.Replace("VERZ_","").WithoutPageNumber(tp.Name.Replace("naw_verzendadrextra",""))] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name.Replace("BEST_",""), MainForm.dsKING_RELATIES.NAW_VERZENDADRES.Columns[RapsodieComboBox.Name.Replace("VERZ_", "").WithoutPageNumber(tp.Name.Replace("naw_verzendadrextra", ""))].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_VERZENDADRES.Columns[RapsodieComboBox.Name.Replace("VERZ_", "").WithoutPageNumber(tp.Name.Replace("naw_verzendadrextra", ""))].MaxLength);
 												Hasdata = false;
 											}
 											catch (InvalidCastException ice)
@@ -1638,7 +1638,7 @@ namespace Excel2King30.Schemas_5_66
 											{
                                                 // The suffix after "naw_selectieextra" is removed to
                                                 // find the NAW_SELECTIE column.
-                                                nSelectie[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_selectieextra",""),"")] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.NAW_SELECTIE.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_selectieextra", ""), "")].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_SELECTIE.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_selectieextra", ""), "")].MaxLength);
+                                                nSelectie[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_selectieextra",""))] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.NAW_SELECTIE.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_selectieextra", ""))].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_SELECTIE.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_selectieextra", ""))].MaxLength);
 												Hasdata = false;
 											}
 											catch (InvalidCastException ice)
@@ -1701,7 +1701,7 @@ namespace Excel2King30.Schemas_5_66
 											{
 													// The suffix after "naw_bankextra" is removed to
 													// find the NAW_BANKREKENING column.
-													nBankrekening[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_bankextra",""),"")] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.NAW_BANKREKENING.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_bankextra",""),"")].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_BANKREKENING.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_bankextra",""),"")].MaxLength);
+													nBankrekening[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_bankextra",""))] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.NAW_BANKREKENING.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_bankextra",""))].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_BANKREKENING.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_bankextra",""))].MaxLength);
 												Hasdata = false;
 											}
 											catch (InvalidCastException ice)
@@ -1765,7 +1765,7 @@ namespace Excel2King30.Schemas_5_66
 											{
                                                 // The suffix after "naw_documentextra" is removed to
                                                 // find the NAW_DOCUMENT_INSTELLING column.
-                                                nNAWDOCINSTELLING[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_documentextra",""),"")] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.NAW_DOCUMENT_INSTELLING.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_documentextra", ""), "")].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_DOCUMENT_INSTELLING.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_documentextra", ""), "")].MaxLength);
+                                                nNAWDOCINSTELLING[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_documentextra",""))] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.NAW_DOCUMENT_INSTELLING.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_documentextra", ""))].DataType.ToString(), MainForm.dsKING_RELATIES.NAW_DOCUMENT_INSTELLING.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_documentextra", ""))].MaxLength);
 												Hasdata = false;
 											}
 											catch (InvalidCastException ice)
@@ -1830,7 +1830,7 @@ namespace Excel2King30.Schemas_5_66
 										{
 											// The suffix after "naw_documentregelsextra" is
 											// removed to find the DOC_REGEL column.
-											nDOCREGEL[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_documentregelsextra",""),"")] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.DOC_REGEL.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_documentregelsextra",""),"")].DataType.ToString(), MainForm.dsKING_RELATIES.DOC_REGEL.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_documentregelsextra", ""), "")].MaxLength);
+											nDOCREGEL[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_documentregelsextra",""))] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.DOC_REGEL.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_documentregelsextra",""))].DataType.ToString(), MainForm.dsKING_RELATIES.DOC_REGEL.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_documentregelsextra", ""))].MaxLength);
 											Hasdata = false;
 										}
 										catch (InvalidCastException ice)
@@ -1902,7 +1902,7 @@ namespace Excel2King30.Schemas_5_66
 										{
 											// The suffix after "naw_documentcontactpersoonextra"
 											// is removed to find the DOC_CONTACTPERSOON column.
-											nDocContactpersoon[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_documentcontactpersoonextra",""),"")] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.DOC_CONTACTPERSOON.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_documentcontactpersoonextra",""),"")].DataType.ToString(), MainForm.dsKING_RELATIES.DOC_CONTACTPERSOON.Columns[RapsodieComboBox.Name.Replace(tp.Name.Replace("naw_documentcontactpersoonextra", ""), "")].MaxLength);
+											nDocContactpersoon[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_documentcontactpersoonextra",""))] = MainForm.CleanUpData(row[RapsodieComboBox.ComboSelected], RapsodieComboBox.Name, MainForm.dsKING_RELATIES.DOC_CONTACTPERSOON.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_documentcontactpersoonextra",""))].DataType.ToString(), MainForm.dsKING_RELATIES.DOC_CONTACTPERSOON.Columns[RapsodieComboBox.Name.WithoutPageNumber(tp.Name.Replace("naw_documentcontactpersoonextra", ""))].MaxLength);
 											Hasdata = false;
 										}
 										catch (InvalidCastException ice)

@@ -425,7 +425,7 @@ namespace Excel2King30.Schemas_5_66
                                                     // follows the prefix. Extra pages therefore need
                                                     // control names built as the column name plus that
                                                     // same suffix.
-                                                    newTAR_TAALOMSCHRIJVINGRow[lbldd.Name.Replace(tabpage.Name.Replace("tarieventaalextra", ""), "")] = MainForm.CleanUpData(row[lbldd.ComboSelected], lbldd.Name, MainForm.dsKING_TARIEVEN.TAR_TAALOMSCHRIJVING.Columns[lbldd.Name.Replace(tabpage.Name.Replace("tarieventaalextra", ""), "")].DataType.ToString(), MainForm.dsKING_TARIEVEN.TAR_TAALOMSCHRIJVING.Columns[lbldd.Name.Replace(tabpage.Name.Replace("tarieventaalextra", ""), "")].MaxLength);
+                                                    newTAR_TAALOMSCHRIJVINGRow[lbldd.Name.WithoutPageNumber(tabpage.Name.Replace("tarieventaalextra", ""))] = MainForm.CleanUpData(row[lbldd.ComboSelected], lbldd.Name, MainForm.dsKING_TARIEVEN.TAR_TAALOMSCHRIJVING.Columns[lbldd.Name.WithoutPageNumber(tabpage.Name.Replace("tarieventaalextra", ""))].DataType.ToString(), MainForm.dsKING_TARIEVEN.TAR_TAALOMSCHRIJVING.Columns[lbldd.Name.WithoutPageNumber(tabpage.Name.Replace("tarieventaalextra", ""))].MaxLength);
                                                     TAR_TAALempty2 = false;
 
                                                 }
@@ -499,7 +499,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    newTAR_WEBWINKELRow[lbldd.Name.Replace(tabpage.Name.Replace("tarievenwebwinkelextra", ""), "")] = MainForm.CleanUpData(row[lbldd.ComboSelected], lbldd.Name, MainForm.dsKING_TARIEVEN.TAR_WEBWINKEL.Columns[lbldd.Name.Replace(tabpage.Name.Replace("tarievenwebwinkelextra", ""), "")].DataType.ToString(), MainForm.dsKING_TARIEVEN.TAR_WEBWINKEL.Columns[lbldd.Name.Replace(tabpage.Name.Replace("tarievenwebwinkelextra", ""), "")].MaxLength);
+                                                    newTAR_WEBWINKELRow[lbldd.Name.WithoutPageNumber(tabpage.Name.Replace("tarievenwebwinkelextra", ""))] = MainForm.CleanUpData(row[lbldd.ComboSelected], lbldd.Name, MainForm.dsKING_TARIEVEN.TAR_WEBWINKEL.Columns[lbldd.Name.WithoutPageNumber(tabpage.Name.Replace("tarievenwebwinkelextra", ""))].DataType.ToString(), MainForm.dsKING_TARIEVEN.TAR_WEBWINKEL.Columns[lbldd.Name.WithoutPageNumber(tabpage.Name.Replace("tarievenwebwinkelextra", ""))].MaxLength);
                                                     TAR_WEBWINKELempty2 = false;
 
                                                 }
@@ -596,7 +596,7 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 try
                                                 {
-                                                    newTAR_BTW_LANDRow[lbldd.Name.Replace(tabpage.Name.Replace("tar_btwafstandsverkopenextra", ""), "")] = MainForm.CleanUpData(row[lbldd.ComboSelected], lbldd.Name, MainForm.dsKING_TARIEVEN.TAR_BTW_LAND.Columns[lbldd.Name.Replace(tabpage.Name.Replace("tar_btwafstandsverkopenextra", ""), "")].DataType.ToString(), MainForm.dsKING_TARIEVEN.TAR_BTW_LAND.Columns[lbldd.Name.Replace(tabpage.Name.Replace("tar_btwafstandsverkopenextra", ""), "")].MaxLength);
+                                                    newTAR_BTW_LANDRow[lbldd.Name.WithoutPageNumber(tabpage.Name.Replace("tar_btwafstandsverkopenextra", ""))] = MainForm.CleanUpData(row[lbldd.ComboSelected], lbldd.Name, MainForm.dsKING_TARIEVEN.TAR_BTW_LAND.Columns[lbldd.Name.WithoutPageNumber(tabpage.Name.Replace("tar_btwafstandsverkopenextra", ""))].DataType.ToString(), MainForm.dsKING_TARIEVEN.TAR_BTW_LAND.Columns[lbldd.Name.WithoutPageNumber(tabpage.Name.Replace("tar_btwafstandsverkopenextra", ""))].MaxLength);
                                                     TAR_BTW_LANDempty2 = false;
                                                 }
                                                 catch (InvalidCastException Iex)

@@ -294,10 +294,10 @@ namespace Excel2King30.Schemas_5_66
                                                 // the base column name in VOORRAADCORRECTIEREGEL,
                                                 // e.g. tab "vrdcorrectieregelextra2" and control
                                                 // "ARTIKEL2" give "ARTIKEL".
-                                                VOORRAADCORRECTIEREGELRow[control.Name.Replace(tab.Name.Replace("vrdcorrectieregelextra", ""), "")] = MainForm.CleanUpData(row[control.ComboSelected]
+                                                VOORRAADCORRECTIEREGELRow[control.Name.WithoutPageNumber(tab.Name.Replace("vrdcorrectieregelextra", ""))] = MainForm.CleanUpData(row[control.ComboSelected]
                                                                                                                                 , control.Name
-                                                                                                                                , MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIEREGEL.Columns[control.Name.Replace(tab.Name.Replace("vrdcorrectieregelextra", ""), "")].DataType.ToString()
-                                                                                                                                , MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIEREGEL.Columns[control.Name.Replace(tab.Name.Replace("vrdcorrectieregelextra", ""), "")].MaxLength);
+                                                                                                                                , MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIEREGEL.Columns[control.Name.WithoutPageNumber(tab.Name.Replace("vrdcorrectieregelextra", ""))].DataType.ToString()
+                                                                                                                                , MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIEREGEL.Columns[control.Name.WithoutPageNumber(tab.Name.Replace("vrdcorrectieregelextra", ""))].MaxLength);
                                                 ignoreVrdRegel = false;
                                             }
                                             catch (InvalidCastException error)
@@ -395,10 +395,10 @@ namespace Excel2King30.Schemas_5_66
                                                 // but against "vrdserienummerextra" and the
                                                 // VOORRAADCORRECTIESERIENUMMER columns; CleanUpData
                                                 // still receives the unstripped control.Name.
-                                                VOORRAADCORRECTIESERIENUMMERRow[control.Name.Replace(tab.Name.Replace("vrdserienummerextra", ""), "")] = MainForm.CleanUpData(row[control.ComboSelected]
+                                                VOORRAADCORRECTIESERIENUMMERRow[control.Name.WithoutPageNumber(tab.Name.Replace("vrdserienummerextra", ""))] = MainForm.CleanUpData(row[control.ComboSelected]
                                                                                                                                 , control.Name
-                                                                                                                                , MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIESERIENUMMER.Columns[control.Name.Replace(tab.Name.Replace("vrdserienummerextra", ""), "")].DataType.ToString()
-                                                                                                                                , MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIESERIENUMMER.Columns[control.Name.Replace(tab.Name.Replace("vrdserienummerextra", ""), "")].MaxLength);
+                                                                                                                                , MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIESERIENUMMER.Columns[control.Name.WithoutPageNumber(tab.Name.Replace("vrdserienummerextra", ""))].DataType.ToString()
+                                                                                                                                , MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIESERIENUMMER.Columns[control.Name.WithoutPageNumber(tab.Name.Replace("vrdserienummerextra", ""))].MaxLength);
                                                 ignoreVrdSerienummer = false;
                                             }
                                             catch (InvalidCastException error)

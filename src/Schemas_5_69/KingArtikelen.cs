@@ -400,24 +400,22 @@ namespace Excel2King30.Schemas_5_69
                                             try
                                             {
                                                 // The column name is the control name with the tab's
-                                                // suffix removed. For a tab
-                                                // "art_taalomschrijvingextra2", every "2" is removed
-                                                // from the control name. This means the suffix must
-                                                // not occur elsewhere in the name.
+                                                // suffix removed, e.g. the "2" at the end on tab
+                                                // "art_taalomschrijvingextra2".
                                                 TAALOMSCHRIJVINGRow[
-                                                        artExtraItem.Name.Replace(
-                                                            TabPage.Name.Replace("art_taalomschrijvingextra", ""), "")] =
+                                                        artExtraItem.Name.WithoutPageNumber(
+                                                            TabPage.Name.Replace("art_taalomschrijvingextra", ""))] =
                                                     MainForm.CleanUpData(excelRow[artExtraItem.ComboSelected],
                                                         artExtraItem.Name,
                                                         kingArtikelen.ART_TAALOMSCHRIJVING.Columns[
-                                                                artExtraItem.Name.Replace(
+                                                                artExtraItem.Name.WithoutPageNumber(
                                                                     TabPage.Name.Replace("art_taalomschrijvingextra",
-                                                                        ""), "")]
+                                                                        ""))]
                                                             .DataType.ToString(),
                                                         kingArtikelen.ART_TAALOMSCHRIJVING.Columns[
-                                                                artExtraItem.Name.Replace(
+                                                                artExtraItem.Name.WithoutPageNumber(
                                                                     TabPage.Name.Replace("art_taalomschrijvingextra",
-                                                                        ""), "")]
+                                                                        ""))]
                                                             .MaxLength);
 
                                                 // Set after each cell that is stored, so one filled
@@ -503,18 +501,18 @@ namespace Excel2King30.Schemas_5_69
                                                 // The column name is the control name minus the
                                                 // tab-name suffix, as for the language tabs.
                                                 BTWLANDRow[
-                                                        artExtraItem.Name.Replace(
-                                                            TabPage.Name.Replace("art_btwafstandsverkopenextra", ""), "")] =
+                                                        artExtraItem.Name.WithoutPageNumber(
+                                                            TabPage.Name.Replace("art_btwafstandsverkopenextra", ""))] =
                                                     MainForm.CleanUpData(excelRow[artExtraItem.ComboSelected],
                                                         artExtraItem.Name,
                                                         kingArtikelen.ART_BTW_LAND.Columns[
-                                                                artExtraItem.Name.Replace(
+                                                                artExtraItem.Name.WithoutPageNumber(
                                                                     TabPage.Name.Replace("art_btwafstandsverkopenextra",
-                                                                        ""), "")].DataType.ToString(),
+                                                                        ""))].DataType.ToString(),
                                                         kingArtikelen.ART_BTW_LAND.Columns[
-                                                                artExtraItem.Name.Replace(
+                                                                artExtraItem.Name.WithoutPageNumber(
                                                                     TabPage.Name.Replace("art_btwafstandsverkopenextra",
-                                                                        ""), "")]
+                                                                        ""))]
                                                             .MaxLength);
                                                 
                                                 BTWLANDRowNothing = false;
@@ -597,17 +595,16 @@ namespace Excel2King30.Schemas_5_69
                                             try
                                             {
                                                 EANCODERow[
-                                                        artExtraItem.Name.Replace(TabPage.Name.Replace("art_eanextra", ""),
-                                                            "")] =
+                                                        artExtraItem.Name.WithoutPageNumber(TabPage.Name.Replace("art_eanextra", ""))] =
                                                     MainForm.CleanUpData(excelRow[artExtraItem.ComboSelected],
                                                         artExtraItem.Name,
                                                         kingArtikelen.ART_EANCODE.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_eanextra", ""), "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_eanextra", ""))]
                                                             .DataType.ToString(),
                                                         kingArtikelen.ART_EANCODE.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_eanextra", ""), "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_eanextra", ""))]
                                                             .MaxLength);
                                                 
                                                 EANCODERowNothing = false;
@@ -687,18 +684,16 @@ namespace Excel2King30.Schemas_5_69
                                             try
                                             {
                                                 VERKOOPEENHEIDRow[
-                                                        artExtraItem.Name.Replace(
-                                                            TabPage.Name.Replace("art_verkoopeenheidextra", ""), "")] =
+                                                        artExtraItem.Name.WithoutPageNumber(
+                                                            TabPage.Name.Replace("art_verkoopeenheidextra", ""))] =
                                                     MainForm.CleanUpData(excelRow[artExtraItem.ComboSelected],
                                                         artExtraItem.Name,
                                                         kingArtikelen.ART_VERKOOPEENHEID.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_verkoopeenheidextra", ""),
-                                                                    "")].DataType.ToString(),
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_verkoopeenheidextra", ""))].DataType.ToString(),
                                                         kingArtikelen.ART_VERKOOPEENHEID.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_verkoopeenheidextra", ""),
-                                                                    "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_verkoopeenheidextra", ""))]
                                                             .MaxLength);
                                                 
                                                 VERKOOPEENHEIDRowNothing = false;
@@ -776,18 +771,16 @@ namespace Excel2King30.Schemas_5_69
                                             try
                                             {
                                                 INKOOPGEGEVENRow[
-                                                        artExtraItem.Name.Replace(
-                                                            TabPage.Name.Replace("art_inkoopgegevenextra", ""), "")] =
+                                                        artExtraItem.Name.WithoutPageNumber(
+                                                            TabPage.Name.Replace("art_inkoopgegevenextra", ""))] =
                                                     MainForm.CleanUpData(excelRow[artExtraItem.ComboSelected],
                                                         artExtraItem.Name,
                                                         kingArtikelen.ART_INKOOPGEGEVEN.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_inkoopgegevenextra", ""),
-                                                                    "")].DataType.ToString(),
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_inkoopgegevenextra", ""))].DataType.ToString(),
                                                         kingArtikelen.ART_INKOOPGEGEVEN.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_inkoopgegevenextra", ""),
-                                                                    "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_inkoopgegevenextra", ""))]
                                                             .MaxLength);
  
                                                 INKOOPGEGEVENRowNothing = false;
@@ -881,18 +874,16 @@ namespace Excel2King30.Schemas_5_69
                                             try
                                             {
                                                 INKOOPEENHEIDRow[
-                                                        artExtraItem.Name.Replace(
-                                                            TabPage.Name.Replace("art_inkoopeenheidextra", ""), "")] =
+                                                        artExtraItem.Name.WithoutPageNumber(
+                                                            TabPage.Name.Replace("art_inkoopeenheidextra", ""))] =
                                                     MainForm.CleanUpData(excelRow[artExtraItem.ComboSelected],
                                                         artExtraItem.Name,
                                                         kingArtikelen.ART_INKOOPEENHEID.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_inkoopeenheidextra", ""),
-                                                                    "")].DataType.ToString(),
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_inkoopeenheidextra", ""))].DataType.ToString(),
                                                         kingArtikelen.ART_INKOOPEENHEID.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_inkoopeenheidextra", ""),
-                                                                    "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_inkoopeenheidextra", ""))]
                                                             .MaxLength);
 
                                                 INKOOPEENHEIDRowNothing = false;
@@ -967,17 +958,17 @@ namespace Excel2King30.Schemas_5_69
                                             try
                                             {
                                                 VOLGARTIKELRow[
-                                                        artExtraItem.Name.Replace(
-                                                            TabPage.Name.Replace("art_volgartikelextra", ""), "")] =
+                                                        artExtraItem.Name.WithoutPageNumber(
+                                                            TabPage.Name.Replace("art_volgartikelextra", ""))] =
                                                     MainForm.CleanUpData(excelRow[artExtraItem.ComboSelected],
                                                         artExtraItem.Name,
                                                         kingArtikelen.ART_VOLGARTIKEL.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_volgartikelextra", ""), "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_volgartikelextra", ""))]
                                                             .DataType.ToString(),
                                                         kingArtikelen.ART_VOLGARTIKEL.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_volgartikelextra", ""), "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_volgartikelextra", ""))]
                                                             .MaxLength);
 
                                                 VOLGARTIKELRowNothing = false;
@@ -1054,17 +1045,17 @@ namespace Excel2King30.Schemas_5_69
                                             try
                                             {
                                                 MAGAZIJNrow[
-                                                        artExtraItem.Name.Replace(
-                                                            TabPage.Name.Replace("art_magazijnextra", ""), "")] =
+                                                        artExtraItem.Name.WithoutPageNumber(
+                                                            TabPage.Name.Replace("art_magazijnextra", ""))] =
                                                     MainForm.CleanUpData(excelRow[artExtraItem.ComboSelected],
                                                         artExtraItem.Name,
                                                         kingArtikelen.ART_MAGAZIJN.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_magazijnextra", ""), "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_magazijnextra", ""))]
                                                             .DataType.ToString(),
                                                         kingArtikelen.ART_MAGAZIJN.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_magazijnextra", ""), "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_magazijnextra", ""))]
                                                             .MaxLength);
 
                                                 MAGAZIJNrowNothing = false;
@@ -1144,17 +1135,17 @@ namespace Excel2King30.Schemas_5_69
                                             try
                                             {
                                                 WEBWINKELRow[
-                                                        artExtraItem.Name.Replace(
-                                                            TabPage.Name.Replace("art_webwinkelextra", ""), "")] =
+                                                        artExtraItem.Name.WithoutPageNumber(
+                                                            TabPage.Name.Replace("art_webwinkelextra", ""))] =
                                                     MainForm.CleanUpData(excelRow[artExtraItem.ComboSelected],
                                                         artExtraItem.Name,
                                                         kingArtikelen.ART_WEBWINKEL.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_webwinkelextra", ""), "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_webwinkelextra", ""))]
                                                             .DataType.ToString(),
                                                         kingArtikelen.ART_WEBWINKEL.Columns[
-                                                                artExtraItem.Name.Replace(
-                                                                    TabPage.Name.Replace("art_webwinkelextra", ""), "")]
+                                                                artExtraItem.Name.WithoutPageNumber(
+                                                                    TabPage.Name.Replace("art_webwinkelextra", ""))]
                                                             .MaxLength);
 
                                                 WEBWINKELrowNothing = false;

@@ -36,6 +36,24 @@ namespace Excel2King30.Tests
             form.Close();
         }
 
+        /// <summary>On the second extra contact page the clone of CP_TELEFOON2 is CP_TELEFOON22: only
+        /// the page number at its end is taken off, so the number lands in CP_TELEFOON2.</summary>
+        [Fact]
+        public void PageNumberComesOffOnlyAtTheEndOfTheName()
+        {
+            var form = App.OpenSheet(ExportDocument.NAWDebiteuren,
+                new object[] { "DEB_NAW_NUMMER", "CP_ACHTERNAAM", "CP_ACHTERNAAM1", "CP_ACHTERNAAM2", "CP_TELEFOON22" },
+                new object[] { 1001, "Jansen", "Pietersen", "Klaassen", "0612345678" },
+                new object[] { 1002, "de Vries", "Bakker", "Smit", "0687654321" });
+            TabsManagement.CreateNewTab(NewTabType.naw_contactpersonen);
+            TabsManagement.CreateNewTab(NewTabType.naw_contactpersonen);
+            var contacts = App.Convert(form).Descendants("NAW_CONTACTPERSOON").ToList();
+            Assert.Equal(new[] { "Jansen", "Pietersen", "Klaassen", "de Vries", "Bakker", "Smit" }, contacts.Select(c => (string)c.Element("CP_ACHTERNAAM")));
+            Assert.Equal(new[] { "0612345678", "0687654321" }, contacts.Select(c => (string)c.Element("CP_TELEFOON2")).Where(t => t != null));
+            Assert.Empty(contacts.Elements("CP_TELEFOON"));
+            form.Close();
+        }
+
         /// <summary>As for debtors: the first relation's document line only on an extra page, the
         /// second relation's document contact only on an extra page.</summary>
         [Theory]
