@@ -32,10 +32,27 @@ namespace Excel2King30
     }
 
     /// <summary>
-    /// A table whose rows are of the typed row class TRow.
+    /// A table whose rows are of the typed row class TRow. A row is added only when every column
+    /// that its schema requires (an element without minOccurs="0") holds a value, also where the
+    /// dataset's EnforceConstraints is switched off for keys and relations.
     /// </summary>
     public class KingDataTable<TRow> : DataTable where TRow : DataRow
     {
+        protected override void OnRowChanging(DataRowChangeEventArgs e)
+        {
+            if (e.Action == DataRowAction.Add)
+            {
+                foreach (DataColumn column in Columns)
+                {
+                    if (!column.AllowDBNull && e.Row.IsNull(column))
+                    {
+                        throw new NoNullAllowedException(string.Format("Column '{0}' does not allow nulls.", column.ColumnName));
+                    }
+                }
+            }
+            base.OnRowChanging(e);
+        }
+
         protected override Type GetRowType()
         {
             return typeof(TRow);

@@ -700,7 +700,7 @@ namespace Excel2King30
             DLR_PARTIJNUMMER = new LabelDropDown();
             DLR_BESTELNUMMER = new LabelDropDown();
             DLR_ARTIKELNUMMERLEVERANCIER = new LabelDropDown();
-            LabelDropDown202 = new LabelDropDown();
+            DLR_ARTIKELEANCODE = new LabelDropDown();
             DLR_ARTIKELNUMMER = new LabelDropDown();
             DLR_SOORT = new LabelDropDown();
             DRL_Regeldetail = new System.Windows.Forms.TabPage();

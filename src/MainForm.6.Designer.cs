@@ -756,7 +756,7 @@ namespace Excel2King30
             this.DRL_Regel.Controls.Add(this.DLR_PARTIJNUMMER);
             this.DRL_Regel.Controls.Add(this.DLR_BESTELNUMMER);
             this.DRL_Regel.Controls.Add(this.DLR_ARTIKELNUMMERLEVERANCIER);
-            this.DRL_Regel.Controls.Add(this.LabelDropDown202);
+            this.DRL_Regel.Controls.Add(this.DLR_ARTIKELEANCODE);
             this.DRL_Regel.Controls.Add(this.DLR_ARTIKELNUMMER);
             this.DRL_Regel.Controls.Add(this.DLR_SOORT);
             this.DRL_Regel.Location = new System.Drawing.Point(4, 25);
@@ -961,19 +961,19 @@ namespace Excel2King30
             this.DLR_ARTIKELNUMMERLEVERANCIER.TabIndex = 12;
             this.DLR_ARTIKELNUMMERLEVERANCIER.ValueMember = "";
             // 
-            // LabelDropDown202
+            // DLR_ARTIKELEANCODE
             // 
-            this.LabelDropDown202.ComboSelected = null;
-            this.LabelDropDown202.DataSource = null;
-            this.LabelDropDown202.DisplayMember = "";
-            this.LabelDropDown202.LabelText = "EAN-code artikel";
-            this.LabelDropDown202.Location = new System.Drawing.Point(0, 71);
-            this.LabelDropDown202.Margin = new System.Windows.Forms.Padding(5);
-            this.LabelDropDown202.Name = "LabelDropDown202";
-            this.LabelDropDown202.SetTooltip = "Bla";
-            this.LabelDropDown202.Size = new System.Drawing.Size(573, 34);
-            this.LabelDropDown202.TabIndex = 11;
-            this.LabelDropDown202.ValueMember = "";
+            this.DLR_ARTIKELEANCODE.ComboSelected = null;
+            this.DLR_ARTIKELEANCODE.DataSource = null;
+            this.DLR_ARTIKELEANCODE.DisplayMember = "";
+            this.DLR_ARTIKELEANCODE.LabelText = "EAN-code artikel";
+            this.DLR_ARTIKELEANCODE.Location = new System.Drawing.Point(0, 71);
+            this.DLR_ARTIKELEANCODE.Margin = new System.Windows.Forms.Padding(5);
+            this.DLR_ARTIKELEANCODE.Name = "DLR_ARTIKELEANCODE";
+            this.DLR_ARTIKELEANCODE.SetTooltip = "Bla";
+            this.DLR_ARTIKELEANCODE.Size = new System.Drawing.Size(573, 34);
+            this.DLR_ARTIKELEANCODE.TabIndex = 11;
+            this.DLR_ARTIKELEANCODE.ValueMember = "";
             // 
             // DLR_ARTIKELNUMMER
             // 

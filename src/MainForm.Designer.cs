@@ -1604,7 +1604,7 @@ namespace Excel2King30
 		internal LabelDropDown DLR_PARTIJNUMMER;
 		internal LabelDropDown DLR_BESTELNUMMER;
 		internal LabelDropDown DLR_ARTIKELNUMMERLEVERANCIER;
-		internal LabelDropDown LabelDropDown202;
+		internal LabelDropDown DLR_ARTIKELEANCODE;
 		internal LabelDropDown DLR_ARTIKELNUMMER;
 		internal LabelDropDown DLR_SOORT;
 		internal LabelDropDown DLR_OPMERKING;

@@ -1,3 +1,5 @@
+using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Excel2King30.Enums;
@@ -30,6 +32,24 @@ namespace Excel2King30.Tests
             form.Close();
         }
 
+        /// <summary>
+        /// A row that leaves a required field (a label starting with *) empty stops the conversion
+        /// with the NoNullAllowedException whose quoted column the export button's handler names;
+        /// no file is written.
+        /// </summary>
+        [Fact]
+        public void EmptyRequiredFieldStopsTheConversion()
+        {
+            var form = App.OpenSheet(ExportDocument.Kostenplaatsen,
+                new object[] { "KP_NUMMER", "KP_OMSCHRIJVING" },
+                new object[] { 10, "Inkoop" },
+                new object[] { null, "Verkoop" });
+            var ex = Assert.Throws<NoNullAllowedException>(() => App.Convert(form));
+            Assert.Equal("KP_NUMMER", ex.Message.Split('\'')[1]);
+            Assert.Empty(Directory.GetFiles(form.SaveFileLocation, "*.xml"));
+            form.Close();
+        }
+
         /// <summary>GenerateXmlFile writes date fields as yyyy-MM-dd, date-time fields as yyyy-MM-ddTHH:mm:ss and time fields as HH:mm.</summary>
         [Fact]
         public void DatesDateTimesAndTimesAreWrittenInKingFormat()
@@ -44,9 +64,9 @@ namespace Excel2King30.Tests
             form.Close();
 
             form = App.OpenSheet(ExportDocument.Projectmutaties,
-                new object[] { "PMR_ARTIKELNUMMER", "PMR_AANTALBESTEED_BEGINTIJD" },
-                new object[] { "UREN", "08:15" },
-                new object[] { "REIS", "13:45" });
+                new object[] { "PMR_SOORT", "PMR_ARTIKELNUMMER", "PMR_AANTALBESTEED", "PMR_AANTALBESTEED_BEGINTIJD" },
+                new object[] { "U", "UREN", 8, "08:15" },
+                new object[] { "U", "REIS", 4, "13:45" });
             Assert.Equal(new[] { "08:15", "13:45" }, App.Values(App.Convert(form), "PMR_AANTALBESTEED_BEGINTIJD"));
             form.Close();
         }

@@ -54,9 +54,9 @@ namespace Excel2King30.Tests
         public void DigitaleArchiefstukken()
         {
             var form = App.OpenSheet(ExportDocument.DigitaleArchiefstukken,
-                new object[] { "DAR_EXTERN_ID", "DAR_NAW_NUMMER", "DAR_BESTANDSNAAM" },
-                new object[] { "EXT-1", 2001, "factuur1.pdf" },
-                new object[] { "EXT-2", 2002, "factuur2.pdf" });
+                new object[] { "DAR_EXTERN_ID", "DAR_NAW_NUMMER", "DAR_BESTANDSNAAM", "DAR_ARCHIEFSOORT" },
+                new object[] { "EXT-1", 2001, "factuur1.pdf", "VF" },
+                new object[] { "EXT-2", 2002, "factuur2.pdf", "VF" });
             var rows = App.Convert(form).Root.Element("DIGITAAL_ARCHIEF").Elements("DIGITAAL_ARCHIEFSTUK").ToList();
             Assert.Equal(new[] { "EXT-1", "EXT-2" }, Of(rows, "DAR_EXTERN_ID"));
             Assert.Equal(new[] { "2001", "2002" }, Of(rows, "DAR_NAW_NUMMER"));
@@ -117,9 +117,9 @@ namespace Excel2King30.Tests
         public void Journaalposten()
         {
             var form = App.OpenSheet(ExportDocument.Journaalposten,
-                new object[] { "BG_OMSCHRIJVING", "JP_DAGBOEKCODE", "JP_OMSCHRIJVING", "JR_REKENINGNUMMER", "JR_BOEKZIJDE", "JR_VALUTABEDRAG" },
-                new object[] { "Memoriaal januari", "MEM", "Correctie", 1000, "D", 150.75 },
-                new object[] { null, null, null, 1600, "C", 150.75 });
+                new object[] { "BG_OMSCHRIJVING", "JP_DAGBOEKCODE", "JP_OMSCHRIJVING", "JR_REKENINGNUMMER", "JR_BOEKZIJDE", "JR_VALUTABEDRAG", "JR_VALUTACODE" },
+                new object[] { "Memoriaal januari", "MEM", "Correctie", 1000, "D", 150.75, "EUR" },
+                new object[] { null, null, null, 1600, "C", 150.75, "EUR" });
             var gangen = App.Convert(form).Root.Element("BOEKINGSGANGEN").Elements("BOEKINGSGANG").ToList();
             Assert.Equal("Memoriaal januari", (string)Assert.Single(gangen).Element("BG_OMSCHRIJVING"));
             var post = Assert.Single(gangen[0].Elements("JOURNAALPOSTEN").Elements("JOURNAALPOST"));
@@ -200,9 +200,9 @@ namespace Excel2King30.Tests
         public void DirecteLeveringen()
         {
             var form = App.OpenSheet(ExportDocument.DirecteLeveringen,
-                new object[] { "DLK_ONTVANGSTNUMMER", "DLK_LEVERANCIERNUMMER", "DLR_ARTIKELNUMMER", "DLR_AANTALONTVANGEN", "DLRD_SERIENUMMER" },
-                new object[] { 11, 3001, "ART-1", 5, "SN-1" },
-                new object[] { null, null, "ART-2", 2.5, null });
+                new object[] { "DLK_ONTVANGSTNUMMER", "DLK_LEVERANCIERNUMMER", "DLR_ARTIKELNUMMER", "DLR_AANTALONTVANGEN", "DLRD_SERIENUMMER", "DLR_ARTIKELEANCODE" },
+                new object[] { 11, 3001, "ART-1", 5, "SN-1", "8712345678906" },
+                new object[] { null, null, "ART-2", 2.5, null, null });
             var levering = Assert.Single(App.Convert(form).Root.Element("DIRECTELEVERINGEN").Elements("DIRECTELEVERING"));
             var kop = levering.Element("DIRECTELEVERINGKOP");
             Assert.Equal("11", (string)kop.Element("DLK_ONTVANGSTNUMMER"));
@@ -210,6 +210,7 @@ namespace Excel2King30.Tests
             var regels = levering.Elements("DIRECTELEVERINGREGELS").Elements("DIRECTELEVERINGREGEL").ToList();
             Assert.Equal(new[] { "ART-1", "ART-2" }, Of(regels, "DLR_ARTIKELNUMMER"));
             Assert.Equal(new[] { "5", "2.5" }, Of(regels, "DLR_AANTALONTVANGEN"));
+            Assert.Equal(new[] { "8712345678906", null }, Of(regels, "DLR_ARTIKELEANCODE"));
             Assert.Equal(new[] { "SN-1" }, Of(regels[0].Elements("DIRECTELEVERINGREGELDETAILS").Elements("DIRECTELEVERINGREGELDETAIL"), "DLRD_SERIENUMMER"));
             Assert.Empty(regels[1].Elements("DIRECTELEVERINGREGELDETAILS"));
             form.Close();
@@ -219,9 +220,9 @@ namespace Excel2King30.Tests
         public void OpenstaandePosten()
         {
             var form = App.OpenSheet(ExportDocument.OpenstaandePosten,
-                new object[] { "OSP_NAW_NUMMER", "OSP_FACTUURNUMMER" },
-                new object[] { 2001, "F2024-01" },
-                new object[] { 3001, "INV-77" });
+                new object[] { "OSP_NAW_NUMMER", "OSP_FACTUURNUMMER", "OSP_GEFIATTEERD" },
+                new object[] { 2001, "F2024-01", 1 },
+                new object[] { 3001, "INV-77", 0 });
             var rows = App.Convert(form).Root.Element("OPENSTAANDE_POSTEN").Elements("OPENSTAANDE_POST").ToList();
             Assert.Equal(new[] { "2001", "3001" }, Of(rows, "OSP_NAW_NUMMER"));
             Assert.Equal(new[] { "F2024-01", "INV-77" }, Of(rows, "OSP_FACTUURNUMMER"));

@@ -68,9 +68,9 @@ namespace Excel2King30.Tests
         public void Magazijnontvangsten()
         {
             var form = App.OpenSheet(ExportDocument.Magazijnontvangsten,
-                new object[] { "MOK_LEVERANCIERNUMMER", "MOK_OMSCHRIJVING", "MOK_ONTVANGSTDATUM", "MOR_ARTIKELNUMMER", "MOR_AANTALONTVANGEN" },
-                new object[] { 3001, "Levering a", "05-06-2024", "A1", 10 },
-                new object[] { 3002, "Levering b", "06-06-2024", "A2", 12.5 });
+                new object[] { "MOK_LEVERANCIERNUMMER", "MOK_OMSCHRIJVING", "MOK_ONTVANGSTDATUM", "MOR_ARTIKELNUMMER", "MOR_AANTALONTVANGEN", "MOK_MAGAZIJNCODE" },
+                new object[] { 3001, "Levering a", "05-06-2024", "A1", 10, "HOOFD" },
+                new object[] { 3002, "Levering b", "06-06-2024", "A2", 12.5, "HOOFD" });
             var ontvangsten = App.Convert(form).Root.Element("MAGAZIJNONTVANGSTEN").Elements("MAGAZIJNONTVANGST").ToArray();
             Assert.Equal(new[] { "3001 Levering a 2024-06-05", "3002 Levering b 2024-06-06" }, ontvangsten.Select(o => Text(o.Element("MAGAZIJNONTVANGSTKOP"), "MOK_LEVERANCIERNUMMER", "MOK_OMSCHRIJVING", "MOK_ONTVANGSTDATUM")));
             Assert.Equal(new[] { "A1 10", "A2 12.5" }, ontvangsten.Select(o => Text(o.Element("MAGAZIJNONTVANGSTREGELS").Elements("MAGAZIJNONTVANGSTREGEL"), "MOR_ARTIKELNUMMER", "MOR_AANTALONTVANGEN")));
@@ -108,9 +108,9 @@ namespace Excel2King30.Tests
         public void Besteladviezen()
         {
             var form = App.OpenSheet(ExportDocument.Besteladviezen,
-                new object[] { "BAK_OMSCHRIJVING", "BAR_ARTIKELNUMMER", "BAR_AANTAL_IN_VOORRAADEENHEDEN" },
-                new object[] { "Advies week 1", "A1", 6 },
-                new object[] { "Advies week 2", "A2", 8.5 });
+                new object[] { "BAK_OMSCHRIJVING", "BAR_ARTIKELNUMMER", "BAR_AANTAL_IN_VOORRAADEENHEDEN", "BAR_MAGAZIJNCODE" },
+                new object[] { "Advies week 1", "A1", 6, "HOOFD" },
+                new object[] { "Advies week 2", "A2", 8.5, "HOOFD" });
             var adviezen = App.Convert(form).Root.Element("BESTELADVIEZEN").Elements("BESTELADVIES").ToArray();
             Assert.Equal(new[] { "Advies week 1", "Advies week 2" }, adviezen.Select(a => (string)a.Element("BESTELADVIESKOP").Element("BAK_OMSCHRIJVING")));
             Assert.Equal(new[] { "A1 6", "A2 8.5" }, adviezen.Select(a => Text(a.Element("BESTELADVIESREGELS").Elements("BESTELADVIESREGEL"), "BAR_ARTIKELNUMMER", "BAR_AANTAL_IN_VOORRAADEENHEDEN")));

@@ -40,9 +40,9 @@ namespace Excel2King30.Tests
         public void ProjectmutatiesLinesAndSerialOnlyOnExtraPages()
         {
             var form = App.OpenSheet(ExportDocument.Projectmutaties,
-                new object[] { "PMK_OMSCHRIJVING", "PMR_ARTIKELNUMMER1", "PMR_PROJECTCODE1", "PMR_ARTIKELNUMMER2", "PMR_PROJECTCODE2", "PMR_SERIENUMMER_NUMMER1" },
-                new object[] { "Week drie", "UREN", "P100", "PAN", "P100", "SN-A" },
-                new object[] { "Week vier", "REIS", "P200", "KABEL", "P200", "SN-B" });
+                new object[] { "PMK_OMSCHRIJVING", "PMR_ARTIKELNUMMER1", "PMR_PROJECTCODE1", "PMR_SOORT1", "PMR_AANTALBESTEED1", "PMR_ARTIKELNUMMER2", "PMR_PROJECTCODE2", "PMR_SOORT2", "PMR_AANTALBESTEED2", "PMR_SERIENUMMER_NUMMER1" },
+                new object[] { "Week drie", "UREN", "P100", "U", 8, "PAN", "P100", "A", 1, "SN-A" },
+                new object[] { "Week vier", "REIS", "P200", "U", 2, "KABEL", "P200", "A", 3, "SN-B" });
             TabsManagement.CreateNewTab(NewTabType.projectmutatie_mutatie);
             TabsManagement.CreateNewTab(NewTabType.projectmutatie_mutatie);
             TabsManagement.CreateNewTab(NewTabType.projectmutatie_serienummer);

@@ -24,9 +24,9 @@ namespace Excel2King30.Tests
         public void NAWDebiteurenMandateUseAndDocumentsOnExtraPages()
         {
             var form = App.OpenSheet(ExportDocument.NAWDebiteuren,
-                new object[] { "DEB_NAW_NUMMER", "BANK_REKENINGNUMMER", "ICM_REFERENTIE", "ICM_BEVOEGDHEID", "ICMGEB_INCASSANTREFERENTIE1", "DOC_DOCUMENTSOORT", "DOC_REGELSOORT", "DOC_REGELSOORT1", "DOC_ADRESROL1" },
-                new object[] { 1001, "NL01BANK0001", "MA", "J", "GA", "Factuur", null, "Email", null },
-                new object[] { 1002, "NL02BANK0002", "MB", "J", "GB", "Factuur", "Post", null, "Factuuradres" });
+                new object[] { "DEB_NAW_NUMMER", "BANK_REKENINGNUMMER", "ICM_REFERENTIE", "ICM_BEVOEGDHEID", "ICMGEB_INCASSANTREFERENTIE1", "ICMGEB_DATUMGEBRUIKT1", "ICMGEB_TIMESTAMP1", "DOC_DOCUMENTSOORT", "DOC_REGELSOORT", "DOC_REGELSOORT1", "DOC_ADRESROL1" },
+                new object[] { 1001, "NL01BANK0001", "MA", "J", "GA", "05-01-2024", "05-01-2024 10:00:00", "Factuur", null, "Email", null },
+                new object[] { 1002, "NL02BANK0002", "MB", "J", "GB", "06-01-2024", "06-01-2024 10:00:00", "Factuur", "Post", null, "Factuuradres" });
             TabsManagement.CreateNewTab(NewTabType.incassomachtigingen_gebruikt);
             TabsManagement.CreateNewTab(NewTabType.naw_documentcontactpersoon);
             TabsManagement.CreateNewTab(NewTabType.naw_docregels);

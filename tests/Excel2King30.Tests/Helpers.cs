@@ -38,6 +38,8 @@ namespace Excel2King30.Tests
             My.Settings.Default.exportlocatie = dir + Path.DirectorySeparatorChar;
             My.Settings.Default.txtVKClientName = clientName;
             My.Settings.Default.usekingjobs = false;
+            // As after the first start: an upgrade would reload the settings set here.
+            My.Settings.Default.upgraderequired = false;
             MainForm form = new MainForm();
             form.Show();
             Application.DoEvents();
