@@ -539,7 +539,7 @@ namespace Excel2King30
             try
             {
                 // FileMode.Open throws when the file is missing. In that case fsColumns stays
-                // null, the read below fails, and both exceptions are swallowed.
+                // null and the read below fails and passes its exception on.
                 fsColumns = new FileStream(SaveConfigLocation + @"\configuraties.xml", FileMode.Open);
             }
             catch (Exception exME)
@@ -549,12 +549,17 @@ namespace Excel2King30
             try
             {
                 // DTD processing is prohibited and no resolver is set, so reading the file never
-                // loads a DTD or external resource. A failed read leaves the dataset as it was
-                // after the reset.
+                // loads a DTD or external resource. A failed read of an empty file leaves the
+                // dataset as it was after the reset.
                 dsEXCEL_CONFIG.ReadXml(XmlReader.Create(fsColumns, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }));
             }
             catch (Exception exME)
-            { }
+            {
+                if (fsColumns == null || fsColumns.Length > 0)
+                {
+                    throw;
+                }
+            }
             finally
             {
                 try

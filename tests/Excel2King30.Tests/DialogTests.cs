@@ -44,6 +44,21 @@ namespace Excel2King30.Tests
             form.Close();
         }
 
+        /// <summary>A configuration file that cannot be read stays as it was: saving stops with the message instead of writing only the new mapping.</summary>
+        [Fact]
+        public void UnreadableConfigurationFileIsNotOverwritten()
+        {
+            var form = App.OpenSheet(ExportDocument.Kostenplaatsen, new object[] { "KP_NUMMER" }, new object[] { 1 });
+            string file = Path.Combine(form.SaveConfigLocation, "configuraties.xml");
+            File.WriteAllText(file, "<CONFIGURATIES><CONFIGURATIE>");
+            App.OnDialog<UserQuestion>(q => { q.Answer.Text = "proef"; q.btnOK.PerformClick(); });
+            var messages = App.CloseMessageBoxes(2);
+            App.Field<Button>(form, "btnSaveConfig").PerformClick();
+            Assert.StartsWith("Configuratiebestand kon niet worden aangemaakt", messages.Last());
+            Assert.Equal("<CONFIGURATIES><CONFIGURATIE>", File.ReadAllText(file));
+            form.Close();
+        }
+
         [Fact]
         public void SavedMappingLoadsAgainAfterRestart()
         {
