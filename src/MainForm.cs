@@ -243,7 +243,7 @@ namespace Excel2King30
                                     "Bestand in gebruik of .Net Framework 4 niet aanwezig", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
-                catch (ApplicationException)
+                catch (Exception ex) when (ex is ApplicationException || ex is ExcelDataReader.Exceptions.ExcelReaderException)
                 {
                     MessageBox.Show("Het bestand " + excelFile +
                                     " is niet goed leesbaar. Open het in Excel, sla opnieuw op en probeer het importeren opnieuw",

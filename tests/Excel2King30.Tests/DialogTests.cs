@@ -59,6 +59,20 @@ namespace Excel2King30.Tests
             form.Close();
         }
 
+        /// <summary>A file that is no workbook is refused with the message to save it again in Excel, and the screen is reset.</summary>
+        [Fact]
+        public void UnreadableSheetIsRefusedWithAMessage()
+        {
+            var form = App.Start();
+            string sheet = Path.Combine(form.SaveConfigLocation, "blad.xlsx");
+            File.WriteAllText(sheet, "geen werkmap");
+            var messages = App.CloseMessageBoxes(2);
+            App.Open(form, ExportDocument.Kostenplaatsen, sheet);
+            Assert.Contains("is niet goed leesbaar", messages[0]);
+            Assert.StartsWith("Geen Excel bestand geselecteerd", messages[1]);
+            form.Close();
+        }
+
         [Fact]
         public void SavedMappingLoadsAgainAfterRestart()
         {
