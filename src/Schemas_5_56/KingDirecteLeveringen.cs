@@ -317,10 +317,10 @@ namespace Excel2King30.Schemas_5_56
                             if (!MainForm.DisplayDutcherror(line, ex.Message, "")) return;
                         }
 
-                        // When the row had no main line, the first extra line opens the line
+                        // When the row had a header but no main line, the first extra line opens the line
                         // container. Setting RegelLine to false stops later extra tabs from adding
                         // that container again.
-                        if (RegelLine & !extraRegelLine)
+                        if (!DirecteLeveringLine & RegelLine & !extraRegelLine)
                         {
                             regels.DIRECTELEVERING_Id = row.DIRECTELEVERING_Id;
                             MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGELS.AddDIRECTELEVERINGREGELSRow(regels);
@@ -410,9 +410,9 @@ namespace Excel2King30.Schemas_5_56
                             if (!MainForm.DisplayDutcherror(line, ex.Message, "")) return;
                         }
 
-                        // A detail-only row with no line still opens the line container, so the
+                        // A detail-only row with a header but no line still opens the line container, so the
                         // delivery gets one.
-                        if (RegelLine & !extraDetailLine)
+                        if (!DirecteLeveringLine & RegelLine & !extraDetailLine)
                         {
                             regels.DIRECTELEVERING_Id = row.DIRECTELEVERING_Id;
                             MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGELS.AddDIRECTELEVERINGREGELSRow(regels);
