@@ -209,8 +209,16 @@ namespace Excel2King30.Schemas_5_56
                                         }
                                     }
                                 }
-                                catch (System.Exception)
+                                catch (System.FormatException)
                                 {
+                                    throw;
+                                }
+                                catch (System.Exception ex)
+                                {
+                                    if (!MainForm.DisplayDutcherror(rowcount, ex.Message.ToString(), combobox.Name))
+                                    {
+                                        return;
+                                    }
                                 }
                             }
                         }
@@ -226,7 +234,7 @@ namespace Excel2King30.Schemas_5_56
                         }
 
                         // Als de bonregel nog niet toegevoegd was maar er wel extra gegevens zijn
-                        if (BonRegelEmpty & !bonRegelEmpty)
+                        if (!BonKopRegelEmpty & BonRegelEmpty & !bonRegelEmpty)
                         {
                             // Setting BonRegelEmpty to false right after this ensures the
                             // container is added at most once. Without it, several filled extra
