@@ -299,6 +299,22 @@ namespace Excel2King30.Schemas_5_56
                                                 }
                                                 break;
                                             }
+                                            catch (ArgumentException d)
+                                            {
+                                                if (!MainForm.DisplayDutcherror(i, d.Message.ToString(), comboBox.Name))
+                                                {
+                                                    return;
+                                                }
+                                                break;
+                                            }
+                                            catch (FormatException d)
+                                            {
+                                                if (!MainForm.DisplayDutcherror(i, d.Message.ToString(), comboBox.Name))
+                                                {
+                                                    return;
+                                                }
+                                                break;
+                                            }
                                         }
                                     }
                                 }
@@ -320,8 +336,8 @@ namespace Excel2King30.Schemas_5_56
                         }
 
                         // An extra order needs an ORDERS row. If the main order tab left this line
-                        // without one, it is created here, once.
-                        if (blnOrderRowIDEmpty && !OrderExtraVoegBakSchon)
+                        // without one and the line has a packing slip, it is created here, once.
+                        if (blnOrderRowIDEmpty && !OrderExtraVoegBakSchon && !isPakbonRowIDEmpty)
                         {
                             rij1.ORDERS_Id = rij1.PAKBON_Id;
                             MainForm.dsKING_VERZENDGEGEVENS.ORDERS.AddORDERSRow(rij1);
@@ -382,6 +398,22 @@ namespace Excel2King30.Schemas_5_56
                                                 orderColloExtraVoegBak = false;
                                             }
                                             catch(InvalidCastException d)
+                                            {
+                                                if(!MainForm.DisplayDutcherror(i, d.Message.ToString(), comboBox.Name))
+                                                {
+                                                    return;
+                                                }
+                                                break;
+                                            }
+                                            catch(ArgumentException d)
+                                            {
+                                                if(!MainForm.DisplayDutcherror(i, d.Message.ToString(), comboBox.Name))
+                                                {
+                                                    return;
+                                                }
+                                                break;
+                                            }
+                                            catch(FormatException d)
                                             {
                                                 if(!MainForm.DisplayDutcherror(i, d.Message.ToString(), comboBox.Name))
                                                 {
