@@ -194,10 +194,10 @@ namespace Excel2King30.Schemas_5_66
                                 return;
                         }
 
-                        // If there was no main line but this extra line has data, the container is
-                        // added here. Setting skipRegel to false makes sure later extra tabs don't
-                        // add it again.
-                        if (skipRegel & !skipExtraRegel)
+                        // If there was no main line but the header and this extra line have data,
+                        // the container is added here. Setting skipRegel to false makes sure later
+                        // extra tabs don't add it again.
+                        if (!NoDataAtAll & skipRegel & !skipExtraRegel)
                         {
                             newAdriesRegels.BESTELADVIESREGELS_Id = newAdriesRegels.BESTELADVIESREGELS_Id;
                             MainForm.dsKING_BESTELADVIEZEN.BESTELADVIESREGELS.AddBESTELADVIESREGELSRow(newAdriesRegels);
