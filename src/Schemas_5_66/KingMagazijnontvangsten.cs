@@ -281,8 +281,8 @@ namespace Excel2King30.Schemas_5_66
                                             {
                                                 // Cast errors here also pass the control name to the
                                                 // message. Every other per-control error is
-                                                // swallowed by the surrounding catch, so that
-                                                // control is skipped silently.
+                                                // reported by the surrounding catch, and that
+                                                // control is skipped.
                                                 if (!MainForm.DisplayDutcherror(cntr, ex.Message.ToString(),cmb.Name))
                                                     return;
                                                 break;
@@ -290,9 +290,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(cntr, ex.Message.ToString(),""))
+                                        return;
                                 }
                             }
                         }
@@ -306,7 +307,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         //Als eerdere tab's leeg waren ,dan moet deze tab(+ detail tab's die hier raan gekoppeld zijn) de ontvangst row aanmaken (als deze niet al eerder is aangemaakt)
-                        if (emptyCTRegelsRow && !emptyOntvangstregelextra)
+                        if (!emptyKOPRow && emptyCTRegelsRow && !emptyOntvangstregelextra)
                         {
                             MAGAZIJNONTVANGSTREGELSRow.MAGAZIJNONTVANGST_Id = MAGAZIJNONTVANGSTRow.MAGAZIJNONTVANGST_Id;
 
@@ -385,9 +386,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(cntr, ex.Message.ToString(),""))
+                                        return;
                                 }
                             }
                         }
@@ -401,7 +403,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         //Als eerdere tab's leeg waren ,dan moet deze tab(+ detail tab's die hier raan gekoppeld zijn) de ontvangst row aanmaken (als deze niet al eerder is aangemaakt)
-                        if (emptyCTRegelsRow && !emptyOntvangstregelextra)
+                        if (!emptyKOPRow && emptyCTRegelsRow && !emptyOntvangstregelextra)
                         {
                             MAGAZIJNONTVANGSTREGELSRow.MAGAZIJNONTVANGST_Id = MAGAZIJNONTVANGSTRow.MAGAZIJNONTVANGST_Id;
 

@@ -15,6 +15,32 @@ namespace Excel2King30.Tests
             return string.Join("; ", rows.Select(r => string.Join(" ", fields.Select(f => (string)r.Element(f)))));
         }
 
+        /// <summary>
+        /// A row with only an extra line has no receipt of its own: the line joins the line container of
+        /// the receipt above. Text in the extra line's number field shows the row error dialog.
+        /// </summary>
+        [Fact]
+        public void MagazijnontvangstenRowWithOnlyAnExtraLineJoinsTheReceiptAbove()
+        {
+            var form = App.OpenSheet(ExportDocument.Magazijnontvangsten,
+                new object[] { "MOK_LEVERANCIERNUMMER", "MOK_MAGAZIJNCODE", "MOR_ARTIKELNUMMER", "MOR_AANTALONTVANGEN", "MOR_ARTIKELNUMMER1", "MOR_AANTALONTVANGEN1" },
+                new object[] { 3001, "HOOFD", "A1", 10, null, null },
+                new object[] { null, null, null, null, "A2", 5 },
+                new object[] { null, null, null, null, "A3", "vijf" });
+            TabsManagement.CreateNewTab(NewTabType.mgz_regels);
+            string message = null;
+            App.OnDialog<CustomError>(dialog =>
+            {
+                message = App.Field<System.Windows.Forms.Label>(dialog, "Label2").Text;
+                App.Field<System.Windows.Forms.Button>(dialog, "btnOK").PerformClick();
+            });
+            var ontvangst = Assert.Single(App.Convert(form).Root.Element("MAGAZIJNONTVANGSTEN").Elements("MAGAZIJNONTVANGST"));
+            var regels = Assert.Single(ontvangst.Elements("MAGAZIJNONTVANGSTREGELS")).Elements("MAGAZIJNONTVANGSTREGEL");
+            Assert.Equal("A1 10; A2 5; A3 ", Text(regels, "MOR_ARTIKELNUMMER", "MOR_AANTALONTVANGEN"));
+            Assert.StartsWith("Foutieve invoerwaarde op regel", message);
+            form.Close();
+        }
+
         /// <summary>Two extra language, webshop and VAT pages with their main pages empty give one container each, holding both rows.</summary>
         [Fact]
         public void TarievenTwoExtraLanguageWebshopAndVatPages()
