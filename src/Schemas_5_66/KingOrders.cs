@@ -893,7 +893,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         // Add record to dataset
-                        if (OneKopVrVal & !OneextraVr)
+                        if (!OneValue & OneKopVrVal & !OneextraVr)
                         {
                             rowOrkVrijerubriekenro.ORDERKOP_Id = rowOrderkop.ORDERKOP_Id;
                             MainForm.dsKING_ORDERS.ORK_VRIJERUBRIEKEN.AddORK_VRIJERUBRIEKENRow(rowOrkVrijerubriekenro);
@@ -1024,7 +1024,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         // Add record to dataset
-                        if (OneOrderVrvalue & !OneextraOVr)
+                        if (!OneOrderRegels & OneOrderVrvalue & !OneextraOVr)
                         {
                             rowOrr_vrijerubriekenro.ORDERREGEL_Id = rowOrderregel.ORDERREGEL_Id;
                             MainForm.dsKING_ORDERS.ORR_VRIJERUBRIEKEN.AddORR_VRIJERUBRIEKENRow(rowOrr_vrijerubriekenro);
@@ -1100,7 +1100,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         // Add record to dataset
-                        if (OneValue2 & !OneextraOO)
+                        if (!OneValue & OneValue2 & !OneextraOO)
                         {
                             rowOrdercolli.ORDER_Id = rowKingOrder.ORDER_Id;
                             MainForm.dsKING_ORDERS.ORDERCOLLI.AddORDERCOLLIRow(rowOrdercolli);
@@ -1220,7 +1220,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         // Add record to dataset
-                        if (OneOrderRegels & !OneextraOrderRegels)
+                        if (!OneValue & OneOrderRegels & !OneextraOrderRegels)
                         {
                             rowOrderregels.ORDER_Id = rowKingOrder.ORDER_Id;
                             MainForm.dsKING_ORDERS.ORDERREGELS.AddORDERREGELSRow(rowOrderregels);
