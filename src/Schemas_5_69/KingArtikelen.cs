@@ -432,8 +432,9 @@ namespace Excel2King30.Schemas_5_69
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception exception)
                                 {
+                                    if (MainForm.DisplayDutcherror(rowcount, exception.Message, "") == false) return;
                                 }
                             }
                         }
