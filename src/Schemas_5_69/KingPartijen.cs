@@ -360,7 +360,7 @@ namespace Excel2King30.Schemas_5_69
 
                         // When the base partij tab mapped nothing, no PARTIJEN header exists yet
                         // for this row. The first extra partij with data creates it here.
-                        if (partijrownophing & !partijrownophing2) { newPARTIJENROW.ARTIKEL_Id = newARTIKELROW.ARTIKEL_Id; MainForm.dsKING_PARTIJEN.PARTIJEN.AddPARTIJENRow(newPARTIJENROW); partijrownophing2 = false; }
+                        if (partijrownophing & !partijrownophing2) { newPARTIJENROW.ARTIKEL_Id = newARTIKELROW.ARTIKEL_Id; MainForm.dsKING_PARTIJEN.PARTIJEN.AddPARTIJENRow(newPARTIJENROW); partijrownophing = false; }
 
 
                         if (!partijrownophing2)
@@ -443,16 +443,16 @@ namespace Excel2King30.Schemas_5_69
 
                         // When the base invoice-text tab was empty, the header is added now so the
                         // extra text has a parent.
-                        if (factuurtekstrownophing & !partijnotitierownophing) { newPARTIJ_FACTUURTEKSTENROW.PARTIJ_FACTUURTEKSTEN_Id = newPARTIJ_FACTUURTEKSTENROW.PARTIJ_FACTUURTEKSTEN_Id; MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.AddPARTIJ_FACTUURTEKSTENRow(newPARTIJ_FACTUURTEKSTENROW); factuurtekstrownophing = false; }
+                        if (factuurtekstrownophing & !partijnotitierownophing) { newPARTIJ_FACTUURTEKSTENROW.PARTIJ_Id = newPARTIJROW.PARTIJ_Id; MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.AddPARTIJ_FACTUURTEKSTENRow(newPARTIJ_FACTUURTEKSTENROW); factuurtekstrownophing = false; }
 
 
                         if (!partijnotitierownophing)
                         {
                             int highestid = MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.Rows.Count - 1;
                             // The header id is taken from the last row in PARTIJ_FACTUURTEKSTEN.
-                            // This id is written to the header object, not to the text row, which
-                            // keeps the id it was given at 335.
-                            if (highestid != -1) { newPARTIJ_FACTUURTEKSTENROW.PARTIJ_FACTUURTEKSTEN_Id = Convert.ToInt32(MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.Rows[highestid]["PARTIJ_FACTUURTEKSTEN_Id"]); }
+                            // This id is written to the text row, following the same last-row
+                            // rule as the base invoice text.
+                            if (highestid != -1) { newPARTIJ_FACTUURTEKSTROW.PARTIJ_FACTUURTEKSTEN_Id = Convert.ToInt32(MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.Rows[highestid]["PARTIJ_FACTUURTEKSTEN_Id"]); }
 
                             MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKST.AddPARTIJ_FACTUURTEKSTRow(newPARTIJ_FACTUURTEKSTROW);
                         }
