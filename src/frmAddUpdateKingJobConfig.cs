@@ -263,10 +263,10 @@ namespace Excel2King30
 			}
 			try
 			{
-				// Tables[1] is the job table (CONFIG_ID, JOBNR, ...). Select returns the matching
-				// rows as an array, and BindingSource1 shows the first one, so every control below
+				// Tables[1] is the job table (CONFIG_ID, JOBNR, ...). A DataView filtered on the id
+				// holds the matching rows, and BindingSource1 shows the first one, so every control below
 				// shows that job.
-				BindingSource1.DataSource = _mainForm.dsKINGJOBS_CONFIG.Tables[1].Select("CONFIG_ID = " + ConfigID.ToString());
+				BindingSource1.DataSource = new DataView(_mainForm.dsKINGJOBS_CONFIG.Tables[1], "CONFIG_ID = " + ConfigID.ToString(), "", DataViewRowState.CurrentRows);
 				txtJobnr.DataBindings.Add(new System.Windows.Forms.Binding("Text", BindingSource1, "JOBNR"));
 				txtBestandsnaam.DataBindings.Add(new System.Windows.Forms.Binding("Text", BindingSource1, "BESTANDSNAAM"));
 				txtAdminCode.DataBindings.Add(new System.Windows.Forms.Binding("Text", BindingSource1, "ADMINCODE"));
@@ -318,9 +318,10 @@ namespace Excel2King30
 				// AcceptChanges runs after the default flags are cleared and before writing, so
 				// WriteXml writes the edited values as the current state with no pending changes.
 				_mainForm.dsKINGJOBS_CONFIG.AcceptChanges();
-				XmlWriter xmlWriter = XmlWriter.Create(_mainForm.SaveConfigLocation + "\\kingjobs_configuraties.xml", _mainForm.xmlFileSettings);
+				XmlWriter xmlWriter = null;
 				try
 				{
+					xmlWriter = XmlWriter.Create(_mainForm.SaveConfigLocation + "\\kingjobs_configuraties.xml", _mainForm.xmlFileSettings);
 					_mainForm.dsKINGJOBS_CONFIG.WriteXml(xmlWriter);
 					System.Windows.Forms.MessageBox.Show("Configuratie opgeslagen");
 					Close();
@@ -332,7 +333,10 @@ namespace Excel2King30
 				finally
 				{
 					// Closes the writer on both success and failure, so the file is not left open.
-					xmlWriter.Close();
+					if (xmlWriter != null)
+					{
+						xmlWriter.Close();
+					}
 				}
 			}
 			else
@@ -399,9 +403,10 @@ namespace Excel2King30
 				newConfigRow.LOGBESTAND = txtLogbestand.Text;
 				newConfigRow.DEFAULT = System.Convert.ToString(chkDefault.Checked);
 				_mainForm.dsKINGJOBS_CONFIG.KINGJOB_CONFIGURATIE.AddKINGJOB_CONFIGURATIERow(newConfigRow);
-				XmlWriter newXmlWriter = XmlWriter.Create(_mainForm.SaveConfigLocation + "\\kingjobs_configuraties.xml", _mainForm.xmlFileSettings);
+				XmlWriter newXmlWriter = null;
 				try
 				{
+					newXmlWriter = XmlWriter.Create(_mainForm.SaveConfigLocation + "\\kingjobs_configuraties.xml", _mainForm.xmlFileSettings);
 					// The comment is written before the DataSet so it stays at the top of the
 					// file.
 					newXmlWriter.WriteComment("King Jobs configuraties voor Excel2King, dit bestand niet verwijderen of verplaatsen!");
@@ -415,7 +420,10 @@ namespace Excel2King30
 				}
 				finally
 				{
-					newXmlWriter.Close();
+					if (newXmlWriter != null)
+					{
+						newXmlWriter.Close();
+					}
 				}
 			}
 		}
