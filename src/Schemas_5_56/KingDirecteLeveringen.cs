@@ -304,8 +304,9 @@ namespace Excel2King30.Schemas_5_56
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(line, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -397,8 +398,9 @@ namespace Excel2King30.Schemas_5_56
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(line, ex.Message, "")) return;
                                 }
                             }
                         }

@@ -332,8 +332,9 @@ namespace Excel2King30.Schemas_5_56
 										}
 									}
 								}
-								catch (Exception)
+								catch (Exception ex)
 								{
+									if (!MainForm.DisplayDutcherror(currentrow, ex.Message, "")) return;
 								}
 							}
 						}
@@ -424,8 +425,9 @@ namespace Excel2King30.Schemas_5_56
 											}
 										}
 									}
-									catch (Exception)
+									catch (Exception ex)
 									{
+										if (!MainForm.DisplayDutcherror(currentrow, ex.Message, "")) return;
 									}
 								}
 							}
@@ -505,8 +507,9 @@ namespace Excel2King30.Schemas_5_56
 											}
 										}
 									}
-									catch (Exception)
+									catch (Exception ex)
 									{
+										if (!MainForm.DisplayDutcherror(currentrow, ex.Message, "")) return;
 									}
 								}
 							}

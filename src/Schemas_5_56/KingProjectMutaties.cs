@@ -275,8 +275,9 @@ namespace Excel2King30.Schemas_5_56
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(counter, ex.Message, "")) return;
                                 }
                             }
                         } catch (System.InvalidCastException)
@@ -367,8 +368,9 @@ namespace Excel2King30.Schemas_5_56
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(counter, ex.Message, "")) return;
                                 }
                             }
                         } catch (System.InvalidCastException)

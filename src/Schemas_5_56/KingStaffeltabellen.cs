@@ -179,9 +179,9 @@ namespace Excel2King30.Schemas_5_56
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (MainForm.DisplayDutcherror(row_counter, ex.Message, "") == false) return;
                                 }
                             }
 

@@ -179,8 +179,9 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(count, ex.Message, "")) return;
                                 }
                             }
                         }

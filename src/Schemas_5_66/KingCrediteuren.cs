@@ -1513,8 +1513,8 @@ namespace Excel2King30.Schemas_5_66
                         {
                             foreach (Control comboboxextraElement in FormHelper.GetControlSet(mainForm.comboboxTabControl.TabPages[comboboxElement.Name].Controls))
                             {
-                                // Any exception for a single control is swallowed, so a missing
-                                // column skips that field silently and the loop carries on.
+                                // Any exception for a single control is reported, so a missing
+                                // column skips that field and the loop carries on.
                                 try
                                 {
                                     if (comboboxextraElement.GetType() == typeof(LabelDropDown))
@@ -1540,9 +1540,9 @@ namespace Excel2King30.Schemas_5_66
                                     }
                                 }
 
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(ExcelLine, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1614,9 +1614,9 @@ namespace Excel2King30.Schemas_5_66
                                     }
                                 }
 
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(ExcelLine, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1689,9 +1689,9 @@ namespace Excel2King30.Schemas_5_66
                                     }
                                 }
 
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(ExcelLine, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1767,9 +1767,9 @@ namespace Excel2King30.Schemas_5_66
                                     }
                                 }
 
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(ExcelLine, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1838,9 +1838,9 @@ namespace Excel2King30.Schemas_5_66
                                     }
                                 }
 
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(ExcelLine, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1902,9 +1902,9 @@ namespace Excel2King30.Schemas_5_66
                                     }
                                 }
 
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(ExcelLine, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1968,9 +1968,9 @@ namespace Excel2King30.Schemas_5_66
                                     }
                                 }
 
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(ExcelLine, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -2036,9 +2036,9 @@ namespace Excel2King30.Schemas_5_66
                                     }
                                 }
 
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(ExcelLine, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -2117,9 +2117,9 @@ namespace Excel2King30.Schemas_5_66
                                     }
                                 }
 
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
-
+                                    if (!MainForm.DisplayDutcherror(ExcelLine, ex.Message, "")) return;
                                 }
                             }
                         }

@@ -1685,7 +1685,7 @@ namespace Excel2King30.Schemas_5_66
                             foreach (System.Windows.Forms.Control c in FormHelper.GetControlSet(comboboxTabControl.TabPages[tp.Name].Controls))
                             {
                                 // Per-control try: any exception on one control, including an
-                                // unknown column name, is swallowed, and the scan moves on to the
+                                // unknown column name, is reported, and the scan moves on to the
                                 // next control.
                                 try
                                 {
@@ -1719,7 +1719,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -1799,7 +1799,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -1880,7 +1880,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -1965,7 +1965,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -2038,7 +2038,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -2114,7 +2114,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -2197,7 +2197,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -2394,7 +2394,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -2465,7 +2465,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -2538,7 +2538,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -2620,7 +2620,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }
@@ -2699,7 +2699,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                                 catch (Exception exx)
                                 {
-                                    ;
+                                    if (!MainForm.DisplayDutcherror(row, exx.Message, "")) return;
                                 }
                             }
                         }

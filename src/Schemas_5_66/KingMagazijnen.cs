@@ -302,8 +302,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (System.Exception)
-                                { }
+                                catch (System.Exception ex)
+                                {
+                                    if (!MainForm.DisplayDutcherror(currentExcelRow, ex.Message, "")) return;
+                                }
                             }
                         }
                         catch (System.InvalidCastException)

@@ -1058,7 +1058,7 @@ namespace Excel2King30.Schemas_5_66
                                 try
                                 {
                                     // Any error for a single control, such as a name that matches
-                                    // no ORDERCOLLO column, is ignored here and the next control
+                                    // no ORDERCOLLO column, is reported here and the next control
                                     // is tried.
                                     if (control.GetType() == typeof(LabelDropDown))
                                     {
@@ -1087,8 +1087,9 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(loc_teller, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1159,8 +1160,9 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(loc_teller, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1207,8 +1209,9 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(loc_teller, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1287,8 +1290,9 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(loc_teller, ex.Message, "")) return;
                                 }
                             }
                         }

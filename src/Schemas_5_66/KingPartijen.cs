@@ -280,7 +280,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception) { }
+                                catch (Exception ex)
+                                {
+                                    if (!MainForm.DisplayDutcherror(i, ex.Message, "")) return;
+                                }
                             }
                         }
                         catch (System.InvalidCastException)
@@ -377,7 +380,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception) { }
+                                catch (Exception ex)
+                                {
+                                    if (!MainForm.DisplayDutcherror(i, ex.Message, "")) return;
+                                }
                             }
                         }
                         catch (System.InvalidCastException)

@@ -1346,8 +1346,8 @@ namespace Excel2King30.Schemas_5_66
 							{
 								foreach (System.Windows.Forms.Control ct in FormHelper.GetControlSet(mainForm.comboboxTabControl.TabPages[tp.Name].Controls))
 								{
-									// Any exception for a single control is swallowed, so that
-									// field is skipped silently.
+									// Any exception for a single control is reported, and that
+									// field is skipped.
 									try {if (ct.GetType()==typeof(LabelDropDown)) 
 									 {
 										LabelDropDown RapsodieComboBox = (LabelDropDown)ct;
@@ -1372,7 +1372,7 @@ namespace Excel2King30.Schemas_5_66
 											}
 										}
 									}
-									} catch (Exception ex) {}
+									} catch (Exception ex) { if (!MainForm.DisplayDutcherror(Regelteller, ex.Message, "")) return; }
 								}
 							}
 							catch (InvalidCastException ice)
@@ -1451,7 +1451,7 @@ namespace Excel2King30.Schemas_5_66
 										}
 									}
 								}
-								} catch (Exception ex) {	}
+								} catch (Exception ex) { if (!MainForm.DisplayDutcherror(Regelteller, ex.Message, "")) return; }
 						 
 							}
 						}
@@ -1523,7 +1523,7 @@ namespace Excel2King30.Schemas_5_66
 										}
 									}
 								}
-								} catch (Exception ex) {	}
+								} catch (Exception ex) { if (!MainForm.DisplayDutcherror(Regelteller, ex.Message, "")) return; }
 						 
 							}
 						}
@@ -1586,7 +1586,7 @@ namespace Excel2King30.Schemas_5_66
 											}
 										}
 									}
-									} catch (Exception ex) {	}
+									} catch (Exception ex) { if (!MainForm.DisplayDutcherror(Regelteller, ex.Message, "")) return; }
 						 
 							}
 						}
@@ -1650,7 +1650,7 @@ namespace Excel2King30.Schemas_5_66
 											}
 										}
 									}
-									} catch (Exception ex) {	}
+									} catch (Exception ex) { if (!MainForm.DisplayDutcherror(Regelteller, ex.Message, "")) return; }
 						 
 							}
 						}
@@ -1713,7 +1713,7 @@ namespace Excel2King30.Schemas_5_66
 											}
 										}
 									}
-									} catch (Exception ex) {	}
+									} catch (Exception ex) { if (!MainForm.DisplayDutcherror(Regelteller, ex.Message, "")) return; }
 						 
 							}
 						}
@@ -1777,7 +1777,7 @@ namespace Excel2King30.Schemas_5_66
 											}
 										}
 									}
-									} catch (Exception ex) {	}
+									} catch (Exception ex) { if (!MainForm.DisplayDutcherror(Regelteller, ex.Message, "")) return; }
 						 
 							}
 						}
@@ -1842,7 +1842,7 @@ namespace Excel2King30.Schemas_5_66
 										}
 									}
 								}
-								} catch (Exception ex) {	}
+								} catch (Exception ex) { if (!MainForm.DisplayDutcherror(Regelteller, ex.Message, "")) return; }
 						 
 							}
 						}
@@ -1914,7 +1914,7 @@ namespace Excel2King30.Schemas_5_66
 										}
 									}
 								}
-								} catch (Exception ex) {	}
+								} catch (Exception ex) { if (!MainForm.DisplayDutcherror(Regelteller, ex.Message, "")) return; }
 						 
 							}
 						}

@@ -443,7 +443,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception) { }
+                                catch (Exception ex)
+                                {
+                                    if (!MainForm.DisplayDutcherror(rownr, ex.Message, "")) return;
+                                }
                             }
                         }
                         catch (InvalidCastException) { }
@@ -515,7 +518,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception) { }
+                                catch (Exception ex)
+                                {
+                                    if (!MainForm.DisplayDutcherror(rownr, ex.Message, "")) return;
+                                }
                             }
                         }
                         catch (InvalidCastException) { }
@@ -611,7 +617,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception) { }
+                                catch (Exception ex)
+                                {
+                                    if (!MainForm.DisplayDutcherror(rownr, ex.Message, "")) return;
+                                }
                             }
                         }
                         catch (InvalidCastException) { }

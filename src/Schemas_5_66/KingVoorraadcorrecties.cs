@@ -314,7 +314,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception) { }
+                                catch (Exception ex)
+                                {
+                                    if (MainForm.DisplayDutcherror(intRijNummer, ex.Message, "") == false) return;
+                                }
 
                             }
                         }
@@ -415,7 +418,10 @@ namespace Excel2King30.Schemas_5_66
                                         }
                                     }
                                 }
-                                catch (Exception) { }
+                                catch (Exception ex)
+                                {
+                                    if (MainForm.DisplayDutcherror(intRijNummer, ex.Message, "") == false) return;
+                                }
 
                             }
                         }

@@ -528,8 +528,9 @@ namespace Excel2King30.Schemas_5_69
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcount, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -620,8 +621,9 @@ namespace Excel2King30.Schemas_5_69
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcount, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -709,8 +711,9 @@ namespace Excel2King30.Schemas_5_69
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcount, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -796,8 +799,9 @@ namespace Excel2King30.Schemas_5_69
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcount, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -899,8 +903,9 @@ namespace Excel2King30.Schemas_5_69
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcount, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -984,8 +989,9 @@ namespace Excel2King30.Schemas_5_69
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcount, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1071,8 +1077,9 @@ namespace Excel2King30.Schemas_5_69
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcount, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -1161,8 +1168,9 @@ namespace Excel2King30.Schemas_5_69
                                         }
                                     }
                                 }
-                                catch (Exception)
+                                catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcount, ex.Message, "")) return;
                                 }
                             }
                         }

@@ -254,7 +254,7 @@ namespace Excel2King30.Schemas_5_69
                 {
                     foreach (System.Windows.Forms.Control ctrl in vrijeRubriekCheckBoxControls)
                     {
-                        // This inner catch swallows every failure for a single free field. A bad
+                        // This inner catch reports every failure for a single free field. A bad
                         // cell therefore skips only that field, and the loop continues with the
                         // next control.
                         try
@@ -272,6 +272,7 @@ namespace Excel2King30.Schemas_5_69
                         }
                         catch (Exception ex)
                         {
+                            if (!MainForm.DisplayDutcherror(rowcounter, ex.Message, "")) return;
                         }
                     }
                 }
@@ -344,6 +345,7 @@ namespace Excel2King30.Schemas_5_69
                                 }
                                 catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcounter, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -427,6 +429,7 @@ namespace Excel2King30.Schemas_5_69
                                 }
                                 catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcounter, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -515,6 +518,7 @@ namespace Excel2King30.Schemas_5_69
                                 }
                                 catch (Exception ex)
                                 {
+                                    if (!MainForm.DisplayDutcherror(rowcounter, ex.Message, "")) return;
                                 }
                             }
                         }
@@ -598,7 +602,7 @@ namespace Excel2King30.Schemas_5_69
                 // The cleaned value is parsed as a date/time under the current culture and only
                 // its time part is kept. For example, "1-1-2020 14:30:00" is stored as "14:30". An
                 // unparseable value throws FormatException, which the caller's per-field catch
-                // swallows.
+                // reports.
                 DateTime tijdWaarde = DateTime.Parse(Convert.ToString(MainForm.CleanUpData(excelRow[itemComboSelected], itemName, vrijeRubriekDataTable.Columns[@"PARTIJ_VRIJERUBRIEK_WAARDE"].DataType.ToString(), vrijeRubriekDataTable.Columns[@"PARTIJ_VRIJERUBRIEK_WAARDE"].MaxLength)).ToString());
                 VRIJERUBRIEKRow[@"PARTIJ_VRIJERUBRIEK_WAARDE"] = tijdWaarde.ToString("HH:mm");
             }
