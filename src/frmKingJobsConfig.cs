@@ -166,14 +166,22 @@ namespace Excel2King30
 				job.Delete();
 			}
 			_mainForm.dsKINGJOBS_CONFIG.AcceptChanges();
-			XmlWriter xmlWriter = XmlWriter.Create(_mainForm.SaveConfigLocation + "\\kingjobs_configuraties.xml", _mainForm.xmlFileSettings);
+			XmlWriter xmlWriter = null;
 			try
 			{
+				xmlWriter = XmlWriter.Create(_mainForm.SaveConfigLocation + "\\kingjobs_configuraties.xml", _mainForm.xmlFileSettings);
 				_mainForm.dsKINGJOBS_CONFIG.WriteXml(xmlWriter);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("Configuratie niet opgeslagen - " + ex.Message);
 			}
 			finally
 			{
-				xmlWriter.Close();
+				if (xmlWriter != null)
+				{
+					xmlWriter.Close();
+				}
 			}
 			RefreshList();
 		}
