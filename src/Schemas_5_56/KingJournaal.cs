@@ -349,10 +349,10 @@ namespace Excel2King30.Schemas_5_56
 								return; //display Dutch system error message
 							}
 						}
-						// When the main tabs gave no entry for this row, the first extra post with
-						// data adds the row's JOURNAALPOSTEN container. Clearing journaalpostEmpty
+						// When the main tabs gave a booking run but no entry for this row, the first
+						// extra post with data adds the row's JOURNAALPOSTEN container. Clearing journaalpostEmpty
 						// keeps a second extra post from adding it again.
-						if (journaalpostEmpty & !dataPresent)
+						if (!boekingsgangEmpty & journaalpostEmpty & !dataPresent)
 						{
 							//add the dependend row K2D_JOURNAALPOSTEN only when dependent data is available on the next level
 							row3.BOEKINGSGANG_Id = row2.BOEKINGSGANG_Id; // get Id from K2D_JOURNAAL which has a value from the current imported row

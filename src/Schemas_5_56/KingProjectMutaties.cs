@@ -292,7 +292,7 @@ namespace Excel2King30.Schemas_5_56
                         }
                        
                         // check if not first
-                        if (projectmut_mutatie_isempty && !projectmut_mutatieextra_isempty)
+                        if (!projectmut_kop_isempty && projectmut_mutatie_isempty && !projectmut_mutatieextra_isempty)
                         {
                             PROJECTMUTATIEREGELSRow["PROJECTMUTATIE_Id"] = PROJECTMUTATIERow["PROJECTMUTATIE_Id"];
                             MainForm.dsKING_PROJECTMUTATIES.PROJECTMUTATIEREGELS.AddPROJECTMUTATIEREGELSRow(PROJECTMUTATIEREGELSRow);

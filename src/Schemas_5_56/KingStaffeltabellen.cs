@@ -196,10 +196,10 @@ namespace Excel2King30.Schemas_5_56
                                 return;
                         }
 
-                        // Only when the main line tab filled nothing does an extra tab add the
-                        // container here. When the main tab already added it, the extra lines
+                        // Only when the row has a header and the main line tab filled nothing does
+                        // an extra tab add the container here. When the main tab already added it, the extra lines
                         // reuse it through the last-row lookup below.
-                        if (bdregelEmpty & !bdregelextraEmpty)
+                        if (bdEmpty == false & bdregelEmpty & !bdregelextraEmpty)
                         {
                             bdregelsrow.STAFFELTABEL_Id = bdrow.STAFFELTABEL_Id;
                             MainForm.dsKING_STAFFELTABELLEN.STAFFELTABELREGELS.AddSTAFFELTABELREGELSRow(bdregelsrow);

@@ -442,9 +442,9 @@ namespace Excel2King30.Schemas_5_56
                             }
                         }
 
-                        // A colli is added only when the line has none yet and this tab filled
-                        // something.
-                        if (OrderColloIsEmpty & !orderColloExtraVoegBak)
+                        // A colli is added only when the line has an order but no colli yet and
+                        // this tab filled something.
+                        if (!blnOrderRowIDEmpty & OrderColloIsEmpty & !orderColloExtraVoegBak)
                         {
                             rij3.ORDER_Id = rij2.ORDER_Id;
                             MainForm.dsKING_VERZENDGEGEVENS.ORDERCOLLI.AddORDERCOLLIRow(rij3);

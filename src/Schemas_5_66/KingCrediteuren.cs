@@ -1236,7 +1236,7 @@ namespace Excel2King30.Schemas_5_66
                         // The first tab with data creates the group when the main tab left none,
                         // and clearing the flag stops a second group being created for the same
                         // line.
-                        if (vrijerubriekenEmpty & !empty)
+                        if (!emptyrow & vrijerubriekenEmpty & !empty)
                         {
                             NAW_VRIJERUBRIEKENrow.CREDITEUR_Id = CREDITEURrow.CREDITEUR_Id;
                             MainForm.dsKING_CREDITEUREN.NAW_VRIJERUBRIEKEN.AddNAW_VRIJERUBRIEKENRow(NAW_VRIJERUBRIEKENrow);
@@ -1349,7 +1349,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (verzendadressenVrijeRubriekenEmpty & !empty)
+                        if (!verzendadressenEmpty & verzendadressenVrijeRubriekenEmpty & !empty)
                         {
                             ADR_VRIJERUBRIEKENrow.NAW_VERZENDADRES_Id = NAW_VERZENDADRESrow.NAW_VERZENDADRES_Id;
                             MainForm.dsKING_CREDITEUREN.ADR_VRIJERUBRIEKEN.AddADR_VRIJERUBRIEKENRow(ADR_VRIJERUBRIEKENrow);
@@ -1473,7 +1473,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (contactpersoonvrijeRubriekEmpty & !empty)
+                        if (!contactpersoonempty & contactpersoonvrijeRubriekEmpty & !empty)
                         {
                             CP_VRIJERUBRIEKENrow.NAW_CONTACTPERSOON_Id = NAW_CONTACTPERSOONrow.NAW_CONTACTPERSOON_Id;
                             MainForm.dsKING_CREDITEUREN.CP_VRIJERUBRIEKEN.AddCP_VRIJERUBRIEKENRow(CP_VRIJERUBRIEKENrow);
@@ -1555,10 +1555,10 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        // The contact group is created here only when neither the main tab nor an
-                        // earlier extra tab created one. Unlike the main tab, this does not
-                        // require supplier data on this line.
-                        if (contactpersoonempty & !empty)
+                        // The contact group is created here only when this line has supplier data
+                        // and neither the main tab nor an earlier extra tab created one, as on the
+                        // main tab. Otherwise the person joins the last contact group.
+                        if (!emptyrow & contactpersoonempty & !empty)
                         {
                             NAW_CONTACTPERSONENrow.CREDITEUR_Id = CREDITEURrow.CREDITEUR_Id;
                             MainForm.dsKING_CREDITEUREN.NAW_CONTACTPERSONEN.AddNAW_CONTACTPERSONENRow(NAW_CONTACTPERSONENrow);
@@ -1629,7 +1629,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (contactpersoonfunctieempty & !empty)
+                        if (!contactpersoonempty & contactpersoonfunctieempty & !empty)
                         {
                             CP_FUNCTIESrow.NAW_CONTACTPERSOON_Id = NAW_CONTACTPERSOONrow.NAW_CONTACTPERSOON_Id;
                             MainForm.dsKING_CREDITEUREN.CP_FUNCTIES.AddCP_FUNCTIESRow(CP_FUNCTIESrow);
@@ -1704,7 +1704,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (contactpersoonselectieempty & !empty)
+                        if (!contactpersoonempty & contactpersoonselectieempty & !empty)
                         {
                             CP_SELECTIESrow.NAW_CONTACTPERSOON_Id = NAW_CONTACTPERSOONrow.NAW_CONTACTPERSOON_Id;
                             MainForm.dsKING_CREDITEUREN.CP_SELECTIES.AddCP_SELECTIESRow(CP_SELECTIESrow);
@@ -1782,7 +1782,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (verzendadressenEmpty & !empty)
+                        if (!emptyrow & verzendadressenEmpty & !empty)
                         {
                             NAW_VERZENDADRESSENrow.CREDITEUR_Id = CREDITEURrow.CREDITEUR_Id;
                             MainForm.dsKING_CREDITEUREN.NAW_VERZENDADRESSEN.AddNAW_VERZENDADRESSENRow(NAW_VERZENDADRESSENrow);
@@ -1853,7 +1853,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (selectiecodeEmpty & !empty)
+                        if (!emptyrow & selectiecodeEmpty & !empty)
                         {
                             NAW_SELECTIESrow.CREDITEUR_Id = CREDITEURrow.CREDITEUR_Id;
                             MainForm.dsKING_CREDITEUREN.NAW_SELECTIES.AddNAW_SELECTIESRow(NAW_SELECTIESrow);
@@ -1917,7 +1917,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (bankrekeningEmpty & !empty)
+                        if (!emptyrow & bankrekeningEmpty & !empty)
                         {
                             NAW_BANKREKENINGENrow.CREDITEUR_Id = CREDITEURrow.CREDITEUR_Id;
                             MainForm.dsKING_CREDITEUREN.NAW_BANKREKENINGEN.AddNAW_BANKREKENINGENRow(NAW_BANKREKENINGENrow);
@@ -1983,7 +1983,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (documentinstellingEmpty & !empty)
+                        if (!emptyrow & documentinstellingEmpty & !empty)
                         {
                             NAW_DOCUMENTENrow.CREDITEUR_Id = CREDITEURrow.CREDITEUR_Id;
                             MainForm.dsKING_CREDITEUREN.NAW_DOCUMENTEN.AddNAW_DOCUMENTENRow(NAW_DOCUMENTENrow);
@@ -2051,7 +2051,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (documentregelEmpty & !empty)
+                        if (!documentinstellingEmpty & documentregelEmpty & !empty)
                         {
                             EXTRA_DOC_REGELSrow.DOC_REGELS_Id = EXTRA_DOC_REGELSrow.DOC_REGELS_Id;
                             MainForm.dsKING_CREDITEUREN.DOC_REGELS.AddDOC_REGELSRow(EXTRA_DOC_REGELSrow);
@@ -2132,7 +2132,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        if (documentcontactpersoonEmpty & !empty)
+                        if (!documentregelEmpty & documentcontactpersoonEmpty & !empty)
                         {
                             DOC_CONTACTPERSONENrow.DOC_REGEL_Id = EXTRA_DOC_REGELrow.DOC_REGEL_Id;
                             MainForm.dsKING_CREDITEUREN.DOC_CONTACTPERSONEN.AddDOC_CONTACTPERSONENRow(DOC_CONTACTPERSONENrow);

@@ -1425,7 +1425,9 @@ namespace Excel2King30.Schemas_5_66
                 // Extra tabs are handled in TabPages order, and that order sets the parent/child
                 // pairing. An extra contact tab must come before the extra function, selection or
                 // free field tab meant for it. A sub-tab placed earlier attaches to the previous
-                // parent.
+                // parent. doit is reused for each extra tab, so doitDebiteur keeps whether
+                // this row added a debtor.
+                bool doitDebiteur = doit;
                 foreach (TabPage tp in mainForm.comboboxTabControl.TabPages)
                 {
                     // Tabs are matched by substring, and the first matching branch wins.
@@ -1534,7 +1536,7 @@ namespace Excel2King30.Schemas_5_66
                         // When the main free field tab filled nothing, the first extra tab that
                         // fills something creates the group. Clearing doitVrijeRubriek prevents a
                         // second group for later extra tabs of this sheet row.
-                        if (doitVrijeRubriek && !doit)
+                        if (!doitDebiteur & doitVrijeRubriek && !doit)
                         {
                             NAW_VRIJERUBRIEKENRow["DEBITEUR_Id"] = DEBITEUR["DEBITEUR_Id"];
                             MainForm.dsKING_DEBITEUREN.NAW_VRIJERUBRIEKEN.AddNAW_VRIJERUBRIEKENRow(NAW_VRIJERUBRIEKENRow);
@@ -1642,7 +1644,7 @@ namespace Excel2King30.Schemas_5_66
                         // free field tab filled nothing. It is tied to whatever contact row
                         // NAW_CONTACTPERSOONRow holds at this point, which is the latest extra
                         // contact if one came earlier in tab order.
-                        if (doitCpVrijeRubriek && !doit)
+                        if (!doitContactpersoon & doitCpVrijeRubriek && !doit)
                         {
                             CP_VRIJERUBRIEKENRow["NAW_CONTACTPERSOON_Id"] = NAW_CONTACTPERSOONRow["NAW_CONTACTPERSOON_Id"];
                             MainForm.dsKING_DEBITEUREN.CP_VRIJERUBRIEKEN.AddCP_VRIJERUBRIEKENRow(CP_VRIJERUBRIEKENRow);
@@ -1732,11 +1734,9 @@ namespace Excel2King30.Schemas_5_66
                             if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                         }
 
-                        // When the main contact tab filled nothing, the first extra contact
-                        // creates the contact group. This does not check doit of the debtor, so
-                        // the group carries this row's DEBITEUR_Id even when that debtor row was
-                        // never added.
-                        if (doitContactpersoon && !doit)
+                        // When the row added a debtor but the main contact tab filled nothing,
+                        // the first extra contact creates the contact group.
+                        if (!doitDebiteur & doitContactpersoon && !doit)
                         {
                             NAW_CONTACTPERSONENRow["DEBITEUR_Id"] = DEBITEUR["DEBITEUR_Id"];
                             MainForm.dsKING_DEBITEUREN.NAW_CONTACTPERSONEN.AddNAW_CONTACTPERSONENRow(NAW_CONTACTPERSONENRow);
@@ -1814,7 +1814,7 @@ namespace Excel2King30.Schemas_5_66
 
                         // Creates the function group on first use, tied to the current contact
                         // row.
-                        if (doitCpFunctie && !doit)
+                        if (!doitContactpersoon & doitCpFunctie && !doit)
                         {
                             CP_FUNCTIESRow["NAW_CONTACTPERSOON_Id"] = NAW_CONTACTPERSOONRow["NAW_CONTACTPERSOON_Id"];
                             MainForm.dsKING_DEBITEUREN.CP_FUNCTIES.AddCP_FUNCTIESRow(CP_FUNCTIESRow);
@@ -1895,7 +1895,7 @@ namespace Excel2King30.Schemas_5_66
 
                         // Creates the selection group on first use, tied to the current contact
                         // row. The delete flag is not read for groups created here.
-                        if (doitCpSelectie && !doit)
+                        if (!doitContactpersoon & doitCpSelectie && !doit)
                         {
                             CP_SELECTIESRow["NAW_CONTACTPERSOON_Id"] = NAW_CONTACTPERSOONRow["NAW_CONTACTPERSOON_Id"];
                             MainForm.dsKING_DEBITEUREN.CP_SELECTIES.AddCP_SELECTIESRow(CP_SELECTIESRow);
@@ -1980,7 +1980,7 @@ namespace Excel2King30.Schemas_5_66
 
                         // Creates the shipping address group on first use when the main shipping
                         // address tab filled nothing.
-                        if (doitVerzendadres && !doit)
+                        if (!doitDebiteur & doitVerzendadres && !doit)
                         {
                             NAW_VERZENDADRESSENRow["DEBITEUR_Id"] = DEBITEUR["DEBITEUR_Id"];
                             MainForm.dsKING_DEBITEUREN.NAW_VERZENDADRESSEN.AddNAW_VERZENDADRESSENRow(NAW_VERZENDADRESSENRow);
@@ -2053,7 +2053,7 @@ namespace Excel2King30.Schemas_5_66
 
                         // Creates the bank account group on first use, with this sheet row's
                         // DEBITEUR_Id.
-                        if (doitBankrekening && !doit)
+                        if (!doitDebiteur & doitBankrekening && !doit)
                         {
                             NAW_BANKREKENINGENRow["DEBITEUR_Id"] = DEBITEUR["DEBITEUR_Id"];
                             MainForm.dsKING_DEBITEUREN.NAW_BANKREKENINGEN.AddNAW_BANKREKENINGENRow(NAW_BANKREKENINGENRow);
@@ -2129,7 +2129,7 @@ namespace Excel2King30.Schemas_5_66
 
                         // Creates the mandate group on first use when the main mandate tab filled
                         // nothing.
-                        if (doitIncasso && !doit)
+                        if (!doitBankrekening & doitIncasso && !doit)
                         {
                             BANK_INCASSOMACHTIGINGENRow["BANK_INCASSOMACHTIGINGEN_Id"] = BANK_INCASSOMACHTIGINGENRow["BANK_INCASSOMACHTIGINGEN_Id"];
                             MainForm.dsKING_DEBITEUREN.BANK_INCASSOMACHTIGINGEN.AddBANK_INCASSOMACHTIGINGENRow(BANK_INCASSOMACHTIGINGENRow);
@@ -2210,7 +2210,7 @@ namespace Excel2King30.Schemas_5_66
                             if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                         }
 
-                        if (doitMachtigingGebruikt && !doit)
+                        if (!doitIncasso & doitMachtigingGebruikt && !doit)
                         {
                             INCASSOMACHTIGINGEN_GEBRUIKTRow["BANK_INCASSOMACHTIGING_Id"] = BANK_INCASSOMACHTIGINGRow["BANK_INCASSOMACHTIGING_Id"];
                             MainForm.dsKING_DEBITEUREN.INCASSOMACHTIGINGEN_GEBRUIKT.AddINCASSOMACHTIGINGEN_GEBRUIKTRow(INCASSOMACHTIGINGEN_GEBRUIKTRow);
@@ -2328,7 +2328,7 @@ namespace Excel2King30.Schemas_5_66
 
                         // Creates the shipping address free field group on first use, tied to the
                         // current shipping address row.
-                        if (doitAdrVrijeRubriek && !doit)
+                        if (!doitVerzendadres & doitAdrVrijeRubriek && !doit)
                         {
                             ADR_VRIJERUBRIEKENRow["NAW_VERZENDADRES_Id"] = NAW_VERZENDADRESRow["NAW_VERZENDADRES_Id"];
                             MainForm.dsKING_DEBITEUREN.ADR_VRIJERUBRIEKEN.AddADR_VRIJERUBRIEKENRow(ADR_VRIJERUBRIEKENRow);
@@ -2409,7 +2409,7 @@ namespace Excel2King30.Schemas_5_66
 
                         // Creates the selection group on first use with this sheet row's
                         // DEBITEUR_Id. The delete flag is not read for groups created here.
-                        if (doitSelectie && !doit)
+                        if (!doitDebiteur & doitSelectie && !doit)
                         {
                             NAW_SELECTIESRow["DEBITEUR_Id"] = DEBITEUR["DEBITEUR_Id"];
                             MainForm.dsKING_DEBITEUREN.NAW_SELECTIES.AddNAW_SELECTIESRow(NAW_SELECTIESRow);
@@ -2480,7 +2480,7 @@ namespace Excel2King30.Schemas_5_66
 
                         // Creates the document group on first use when the main document setting
                         // tab filled nothing.
-                        if (doitDocumentInstelling && !doit)
+                        if (!doitDebiteur & doitDocumentInstelling && !doit)
                         {
                             NAW_DOCUMENTENRow["DEBITEUR_Id"] = DEBITEUR["DEBITEUR_Id"];
                             MainForm.dsKING_DEBITEUREN.NAW_DOCUMENTEN.AddNAW_DOCUMENTENRow(NAW_DOCUMENTENRow);
@@ -2551,7 +2551,7 @@ namespace Excel2King30.Schemas_5_66
                             if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                         }
 
-                        if (doitDocumentRegel && !doit)
+                        if (!doitDocumentInstelling & doitDocumentRegel && !doit)
                         {
                             DOC_REGELSRow["DOC_REGELS_Id"] = DOC_REGELSRow["DOC_REGELS_Id"];
                             MainForm.dsKING_DEBITEUREN.DOC_REGELS.AddDOC_REGELSRow(DOC_REGELSRow);
@@ -2633,7 +2633,7 @@ namespace Excel2King30.Schemas_5_66
                             if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                         }
 
-                        if (doitDocumentContactpersoon && !doit)
+                        if (!doitDocumentRegel & doitDocumentContactpersoon && !doit)
                         {
                             DOC_CONTACTPERSONENRow["DOC_REGEL_Id"] = DOC_REGELRow["DOC_REGEL_Id"];
                             MainForm.dsKING_DEBITEUREN.DOC_CONTACTPERSONEN.AddDOC_CONTACTPERSONENRow(DOC_CONTACTPERSONENRow);
@@ -2715,7 +2715,7 @@ namespace Excel2King30.Schemas_5_66
                         // Creates the webshop group on first use. Here the delete flag comes from
                         // the VERWIJDERNAWWEBWINKEL dropdown, and an exact "1" marks the group
                         // with action "delete".
-                        if (doitWebwinkel && !doit)
+                        if (!doitDebiteur & doitWebwinkel && !doit)
                         {
                             NAW_WEBWINKELSRow["DEBITEUR_Id"] = DEBITEUR["DEBITEUR_Id"];
                             if (!String.IsNullOrEmpty(mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected) && _row[mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected] != DBNull.Value & !String.IsNullOrEmpty(_row[mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected].ToString()))

@@ -321,7 +321,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         // Extra location- If needed, fills the MAG_LOCATIES row with data from the MAGAZIJN row
-                        if (MagazijnLocatieEmpty & !mvMagazijnLocatieEmpty)
+                        if (!MagazijnEmpty & MagazijnLocatieEmpty & !mvMagazijnLocatieEmpty)
                         {
                             dbMagLocatieRow.MAGAZIJN_Id = dbMagazijnRow.MAGAZIJN_Id;
                             MainForm.dsKING_MAGAZIJNEN.MAG_LOCATIES.AddMAG_LOCATIESRow(dbMagLocatieRow);

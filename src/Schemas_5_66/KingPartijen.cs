@@ -298,7 +298,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         //Create main PARTIJEN record if not yet created
-                        if (noDataPartij & !tableHasChildRecords)
+                        if (!noDataArtikel & noDataPartij & !tableHasChildRecords)
                         {
                             partijenRow.ARTIKEL_Id = artikelRow.ARTIKEL_Id;
                             MainForm.dsKING_PARTIJEN.PARTIJEN.AddPARTIJENRow(partijenRow);
@@ -398,7 +398,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         //Create main record if not yet created
-                        if (noDataPartij_Factuurtekst & !tableHasChildRecords)
+                        if (!noDataPartij & noDataPartij_Factuurtekst & !tableHasChildRecords)
                         {
                             partijFactuurtekstenRow.PARTIJ_FACTUURTEKSTEN_Id = partijFactuurtekstenRow.PARTIJ_FACTUURTEKSTEN_Id;
                             MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.AddPARTIJ_FACTUURTEKSTENRow(partijFactuurtekstenRow);

@@ -1098,7 +1098,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isNAWVrijerubriekEmpty & Hasdata == false) {
+                        if (!isRelatieEmpty & isNAWVrijerubriekEmpty & Hasdata == false) {
 							nNAWVRIJERUBRIEKEN.RELATIE_Id = nRelatie.RELATIE_Id;
 							MainForm.dsKING_RELATIES.NAW_VRIJERUBRIEKEN.AddNAW_VRIJERUBRIEKENRow(nNAWVRIJERUBRIEKEN);
 							isNAWVrijerubriekEmpty = false;
@@ -1205,7 +1205,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                             }
                             // Rij toevoegen
-                            if (isVerzendadresvrijerubriekEmpty & Hasdata == false) {
+                            if (!isVerzendadresEmpty & isVerzendadresvrijerubriekEmpty & Hasdata == false) {
 								nAdrvrijerubriken.NAW_VERZENDADRES_Id = nVerzendadres.NAW_VERZENDADRES_Id;
 								MainForm.dsKING_RELATIES.ADR_VRIJERUBRIEKEN.AddADR_VRIJERUBRIEKENRow(nAdrvrijerubriken);
 								isVerzendadresvrijerubriekEmpty = false;
@@ -1316,7 +1316,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                             }
                             // Rij toevoegen
-                            if (isContactpersoonvrijerubriekEmpty & Hasdata == false) {
+                            if (!isContactpersoonEmpty & isContactpersoonvrijerubriekEmpty & Hasdata == false) {
 								nCpVrijerubrieken.NAW_CONTACTPERSOON_Id = nContactpersoon.NAW_CONTACTPERSOON_Id;
 								MainForm.dsKING_RELATIES.CP_VRIJERUBRIEKEN.AddCP_VRIJERUBRIEKENRow(nCpVrijerubrieken);
 								isContactpersoonvrijerubriekEmpty = false;
@@ -1383,7 +1383,7 @@ namespace Excel2King30.Schemas_5_66
                                 }
                             }
                             // Rij toevoegen
-                            if (isContactpersoonEmpty & Hasdata == false) {
+                            if (!isRelatieEmpty & isContactpersoonEmpty & Hasdata == false) {
 								nContactpersonen.RELATIE_Id = nRelatie.RELATIE_Id;
 								MainForm.dsKING_RELATIES.NAW_CONTACTPERSONEN.AddNAW_CONTACTPERSONENRow(nContactpersonen);
 								isContactpersoonEmpty = false;
@@ -1463,7 +1463,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isContactpersoonfunctieEmpty & Hasdata == false) {
+                        if (!isContactpersoonEmpty & isContactpersoonfunctieEmpty & Hasdata == false) {
 							nCpFuncties.NAW_CONTACTPERSOON_Id = nContactpersoon.NAW_CONTACTPERSOON_Id;
 							MainForm.dsKING_RELATIES.CP_FUNCTIES.AddCP_FUNCTIESRow(nCpFuncties);
 							isContactpersoonfunctieEmpty = false;
@@ -1535,7 +1535,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isContactpersoonselectieEmpty & Hasdata == false) {
+                        if (!isContactpersoonEmpty && isContactpersoonselectieEmpty & Hasdata == false) {
 							nCpSelecties.NAW_CONTACTPERSOON_Id = nContactpersoon.NAW_CONTACTPERSOON_Id;
 							MainForm.dsKING_RELATIES.CP_SELECTIES.AddCP_SELECTIESRow(nCpSelecties);
 							isContactpersoonselectieEmpty = false;
@@ -1598,7 +1598,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isVerzendadresEmpty & Hasdata == false) {
+                        if (!isRelatieEmpty & isVerzendadresEmpty & Hasdata == false) {
 							nVerzendadressen.RELATIE_Id = nRelatie.RELATIE_Id;
 							MainForm.dsKING_RELATIES.NAW_VERZENDADRESSEN.AddNAW_VERZENDADRESSENRow(nVerzendadressen);
 							isVerzendadresEmpty = false;
@@ -1662,7 +1662,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isSelectieEmpty & Hasdata == false) {
+                        if (!isRelatieEmpty & isSelectieEmpty & Hasdata == false) {
 							nSelecties.RELATIE_Id = nRelatie.RELATIE_Id;
 							MainForm.dsKING_RELATIES.NAW_SELECTIES.AddNAW_SELECTIESRow(nSelecties);
 							isSelectieEmpty = false;
@@ -1725,7 +1725,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isBankrekeningEmpty & Hasdata == false) {
+                        if (!isRelatieEmpty & isBankrekeningEmpty & Hasdata == false) {
 							nBankrekeningen.RELATIE_Id = nRelatie.RELATIE_Id;
 							MainForm.dsKING_RELATIES.NAW_BANKREKENINGEN.AddNAW_BANKREKENINGENRow(nBankrekeningen);
 							isBankrekeningEmpty = false;
@@ -1789,7 +1789,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isDocumentEmpty & Hasdata == false) {
+                        if (!isRelatieEmpty & isDocumentEmpty & Hasdata == false) {
 							nNAWDOCUMENTEN.RELATIE_Id = nRelatie.RELATIE_Id;
 							MainForm.dsKING_RELATIES.NAW_DOCUMENTEN.AddNAW_DOCUMENTENRow(nNAWDOCUMENTEN);
 							isDocumentEmpty = false;
@@ -1854,7 +1854,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isDocumentregelsEmpty & Hasdata == false) {
+                        if (!isDocumentEmpty & isDocumentregelsEmpty & Hasdata == false) {
 							nDOCREGELS.DOC_REGELS_Id = nDOCREGELS.DOC_REGELS_Id;
 							MainForm.dsKING_RELATIES.DOC_REGELS.AddDOC_REGELSRow(nDOCREGELS);
 							isDocumentregelsEmpty = false;
@@ -1926,7 +1926,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         // Rij toevoegen
-                        if (isDocumentcontactpersoonEmpty & Hasdata == false) {
+                        if (!isDocumentregelsEmpty & isDocumentcontactpersoonEmpty & Hasdata == false) {
 							nDocContactpersonen.DOC_REGEL_Id = nDOCREGEL.DOC_REGEL_Id;
 							MainForm.dsKING_RELATIES.DOC_CONTACTPERSONEN.AddDOC_CONTACTPERSONENRow(nDocContactpersonen);
 							isDocumentcontactpersoonEmpty = false;

@@ -459,7 +459,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         //now add to main table
-                        if (TAR_TAALempty && !TAR_TAALempty2)
+                        if (!TARIEFempty && TAR_TAALempty && !TAR_TAALempty2)
                         {
                             newTAR_TAALOMSCHRIJVINGENRow.TARIEF_Id = newTARIEFRow.TARIEF_Id;
                             MainForm.dsKING_TARIEVEN.TAR_TAALOMSCHRIJVINGEN.AddTAR_TAALOMSCHRIJVINGENRow(newTAR_TAALOMSCHRIJVINGENRow);
@@ -534,7 +534,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         //now add to main table
-                        if (TAR_WEBWINKELempty && !TAR_WEBWINKELempty2)
+                        if (!TARIEFempty && TAR_WEBWINKELempty && !TAR_WEBWINKELempty2)
                         {
                             newTAR_WEBWINKELSRow.TARIEF_Id = newTARIEFRow.TARIEF_Id;
                             if (!string.IsNullOrEmpty(mainForm.VERWIJDERTARWEBWINKEL.ComboSelected))
@@ -632,7 +632,7 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
                         //now add to main table
-                        if (TAR_BTW_AFSTANDSVERKOPENempty && !TAR_BTW_LANDempty2)
+                        if (!TARIEFempty && TAR_BTW_AFSTANDSVERKOPENempty && !TAR_BTW_LANDempty2)
                         {
                             newTAR_BTW_AFSTANDSVERKOPENRow.TARIEF_Id = newTARIEFRow.TARIEF_Id;
                             MainForm.dsKING_TARIEVEN.TAR_BTW_AFSTANDSVERKOPEN.AddTAR_BTW_AFSTANDSVERKOPENRow(newTAR_BTW_AFSTANDSVERKOPENRow);

@@ -330,10 +330,10 @@ namespace Excel2King30.Schemas_5_66
                             }
                         }
 
-                        // When the default regel tab filled nothing, the REGELS container has not
-                        // been added yet; the first extra regel with data adds it and clears the
+                        // When the row has a header and the default regel tab filled nothing, the
+                        // REGELS container has not been added yet; the first extra regel with data adds it and clears the
                         // flag, so later extra tabs do not add it twice.
-                        if (ignoreVrdRegeldefault && ignoreVrdRegel == false)
+                        if (ignoreVrdKop == false && ignoreVrdRegeldefault && ignoreVrdRegel == false)
                         {
                             // Voeg de nieuwe rijen toe aan het bestand na de eerste ok
                             VOORRAADCORRECTIE_REGELSRow.VOORRAADCORRECTIE_Id = VOORRAADCORRECTIERow.VOORRAADCORRECTIE_Id;
@@ -435,7 +435,7 @@ namespace Excel2King30.Schemas_5_66
                         }
 
                         //Voeg de rijen toe
-                        if (ignoreVrdSerie && ignoreVrdSerienummer == false)
+                        if (ignoreVrdRegeldefault == false && ignoreVrdSerie && ignoreVrdSerienummer == false)
                         {
                             // Voeg de nieuwe rijen toe aan het bestand na de eerste ok
                             // The container keeps the link to the default regel it got when it was created.

@@ -342,7 +342,7 @@ namespace Excel2King30.Schemas_5_69
                         // The container is added at most once per article. Clearing the shared
                         // flag stops later extra tabs and the main-tab flow from adding it a
                         // second time.
-                        if (vrijerubriekrownothing == true && VRIJERUBRIEKRowNothing == false)
+                        if (artnummerrownothing == false && vrijerubriekrownothing == true && VRIJERUBRIEKRowNothing == false)
                         {
                             VRIJERUBRIEKENRow.ARTIKEL_Id = ARTIKELRow.ARTIKEL_Id;
 
@@ -445,7 +445,7 @@ namespace Excel2King30.Schemas_5_69
                         }
 
                         // Same once-per-article container rule as for the free fields.
-                        if (Taalomschrijvingrownothing == true && TAALOMSCHRIJVINGRowNothing == false)
+                        if (artnummerrownothing == false && Taalomschrijvingrownothing == true && TAALOMSCHRIJVINGRowNothing == false)
                         {
                             TAALOMSCHRIJVINGENRow.ARTIKEL_Id = ARTIKELRow.ARTIKEL_Id;
 
@@ -542,7 +542,7 @@ namespace Excel2King30.Schemas_5_69
 
                         // Adds the distance-sales container, keyed by the article id, only if no
                         // earlier step added it for this article.
-                        if (btwLandRowNothing == true && BTWLANDRowNothing == false)
+                        if (artnummerrownothing == false && btwLandRowNothing == true && BTWLANDRowNothing == false)
                         {
                             ART_BTW_AFSTANDSVERKOPENrow.ARTIKEL_Id = ARTIKELRow.ARTIKEL_Id;
 
@@ -636,7 +636,7 @@ namespace Excel2King30.Schemas_5_69
 
                         // The barcode container is added here only when neither the main barcode
                         // tab nor an earlier extra tab added it.
-                        if (Eancoderownothing == true && EANCODERowNothing == false)
+                        if (artnummerrownothing == false && Eancoderownothing == true && EANCODERowNothing == false)
                         {
                             EANCODESRow.ARTIKEL_Id = ARTIKELRow.ARTIKEL_Id;
 
@@ -724,7 +724,7 @@ namespace Excel2King30.Schemas_5_69
                         }
 
                         // Adds the sales unit container once per article.
-                        if (Verkoopeenheidrownothing == true && VERKOOPEENHEIDRowNothing == false)
+                        if (artnummerrownothing == false && Verkoopeenheidrownothing == true && VERKOOPEENHEIDRowNothing == false)
                         {
                             // Voeg de rij toe die losgekoppeld is als de rij anders leeg zou worden toegevoegd
                             VERKOOPEENHEDENRow.ARTIKEL_Id = ARTIKELRow.ARTIKEL_Id;
@@ -812,7 +812,7 @@ namespace Excel2King30.Schemas_5_69
                         }
 
                         // Adds the purchase data container once per article.
-                        if (Inkoopgegevensrownothing == true && INKOOPGEGEVENRowNothing == false)
+                        if (artnummerrownothing == false && Inkoopgegevensrownothing == true && INKOOPGEGEVENRowNothing == false)
                         {
                             // Voeg de rij toe die losgekoppeld is als de rij anders leeg zou worden toegevoegd
                             INKOOPGEGEVENSRow.ARTIKEL_Id = ARTIKELRow.ARTIKEL_Id;
@@ -1002,7 +1002,7 @@ namespace Excel2King30.Schemas_5_69
                         }
 
                         // Adds the successor container once per article.
-                        if (Volgartikelrownothing == true && VOLGARTIKELRowNothing == false)
+                        if (artnummerrownothing == false && Volgartikelrownothing == true && VOLGARTIKELRowNothing == false)
                         {
                             // Voeg de rij toe die losgekoppeld is als de rij anders leeg zou worden toegevoegd
                             VOLGARTIKELENRow.ARTIKEL_Id = ARTIKELRow.ARTIKEL_Id;
@@ -1091,7 +1091,7 @@ namespace Excel2King30.Schemas_5_69
                         }
 
                         // Adds the warehouse container once per article.
-                        if (Magazijnrownothing == true && MAGAZIJNrowNothing == false)
+                        if (artnummerrownothing == false && Magazijnrownothing == true && MAGAZIJNrowNothing == false)
                         {
                             MAGAZIJNENRow.ARTIKEL_Id = ARTIKELRow.ARTIKEL_Id;
 
@@ -1183,7 +1183,7 @@ namespace Excel2King30.Schemas_5_69
 
                         // The web shop container is added once per article, and the delete flag is
                         // checked only at that moment.
-                        if (Webwinkelrownothing == true && WEBWINKELrowNothing == false)
+                        if (artnummerrownothing == false && Webwinkelrownothing == true && WEBWINKELrowNothing == false)
                         {
                             WEBWINKELSRow.ARTIKEL_Id = ARTIKELRow.ARTIKEL_Id;
 

@@ -360,9 +360,10 @@ namespace Excel2King30.Schemas_5_69
                             }
                         }
 
-                        // When the base partij tab mapped nothing, no PARTIJEN header exists yet
-                        // for this row. The first extra partij with data creates it here.
-                        if (partijrownophing & !partijrownophing2) { newPARTIJENROW.ARTIKEL_Id = newARTIKELROW.ARTIKEL_Id; MainForm.dsKING_PARTIJEN.PARTIJEN.AddPARTIJENRow(newPARTIJENROW); partijrownophing = false; }
+                        // When the article was added but the base partij tab mapped nothing, no
+                        // PARTIJEN header exists yet for this row. The first extra partij with
+                        // data creates it here; without an article it joins the last header.
+                        if (!artikelrownophing & partijrownophing & !partijrownophing2) { newPARTIJENROW.ARTIKEL_Id = newARTIKELROW.ARTIKEL_Id; MainForm.dsKING_PARTIJEN.PARTIJEN.AddPARTIJENRow(newPARTIJENROW); partijrownophing = false; }
 
 
                         if (!partijrownophing2)
@@ -444,9 +445,9 @@ namespace Excel2King30.Schemas_5_69
                             }
                         }
 
-                        // When the base invoice-text tab was empty, the header is added now so the
-                        // extra text has a parent.
-                        if (factuurtekstrownophing & !partijnotitierownophing) { newPARTIJ_FACTUURTEKSTENROW.PARTIJ_Id = newPARTIJROW.PARTIJ_Id; MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.AddPARTIJ_FACTUURTEKSTENRow(newPARTIJ_FACTUURTEKSTENROW); factuurtekstrownophing = false; }
+                        // When a partij was added but the base invoice-text tab was empty, the
+                        // header is added now; without a partij the text joins the last header.
+                        if (!partijrownophing & factuurtekstrownophing & !partijnotitierownophing) { newPARTIJ_FACTUURTEKSTENROW.PARTIJ_Id = newPARTIJROW.PARTIJ_Id; MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.AddPARTIJ_FACTUURTEKSTENRow(newPARTIJ_FACTUURTEKSTENROW); factuurtekstrownophing = false; }
 
 
                         if (!partijnotitierownophing)
