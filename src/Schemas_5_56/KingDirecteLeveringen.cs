@@ -249,7 +249,7 @@ namespace Excel2King30.Schemas_5_56
                 #region C:  reference fields - extra fields without line unit
 
                 // Add the extra units, dynamix
-                bool extrafileptwijde10 = false; // only linked to regel table
+                bool extraRegelAdded = false; // only linked to regel table
                 // Extra tabs are handled in tab order. A detail-extra tab picks up the extra line
                 // made by the regel-extra tab just before it.
                 foreach (TabPage tpage in mainForm.comboboxTabControl.TabPages)
@@ -338,7 +338,7 @@ namespace Excel2King30.Schemas_5_56
 
                                                         // This marks that a line was just added, so the next
                                                         // detail-extra tab opens a details container for it.
-                                                        extrafileptwijde10 = true;
+                                                        extraRegelAdded = true;
                         }
 
                     }
@@ -348,12 +348,12 @@ namespace Excel2King30.Schemas_5_56
                         // A details container is opened only once per extra line, and it links to
                         // the most recent extra line. Without a preceding extra line, the details
                         // row from earlier is reused.
-                        if (extrafileptwijde10)
+                        if (extraRegelAdded)
                         {
                             details = MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGELDETAILS.NewDIRECTELEVERINGREGELDETAILSRow();
                             details.DIRECTELEVERINGREGEL_Id = regel.DIRECTELEVERINGREGEL_Id;
                             MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGELDETAILS.AddDIRECTELEVERINGREGELDETAILSRow(details);
-                            extrafileptwijde10 = false;
+                            extraRegelAdded = false;
 
                         }
 

@@ -170,7 +170,7 @@ namespace Excel2King30.Schemas_5_56
                         bool bonRegelEmpty = true;
                         // A fresh line row is made for each extra tab, so each tab can add at most
                         // one POSREGEL per spreadsheet row.
-                        posregels = (KING_OPENSTAANDEPOSBONNEN.POSREGELRow)MainForm.dsKING_OPENSTAANDEPOSBONNEN.POSREGEL.NewPOSREGELRow();
+                        posregels = MainForm.dsKING_OPENSTAANDEPOSBONNEN.POSREGEL.NewPOSREGELRow();
                         posregels.POSREGELS_Id = posbonregels.POSREGELS_Id;
                         try
                         {
@@ -239,7 +239,6 @@ namespace Excel2King30.Schemas_5_56
                             // Setting BonRegelEmpty to false right after this ensures the
                             // container is added at most once. Without it, several filled extra
                             // tabs would each add it again.
-                            posbonregels.POSREGELS_Id = posbonregels.POSREGELS_Id;
                             MainForm.dsKING_OPENSTAANDEPOSBONNEN.POSREGELS.AddPOSREGELSRow(posbonregels);
 
                             // to prevent double entries we set BonRegelEmpty to false

@@ -200,7 +200,6 @@ namespace Excel2King30.Schemas_5_66
                         // extra tabs don't add it again.
                         if (!NoDataAtAll & skipRegel & !skipExtraRegel)
                         {
-                            newAdriesRegels.BESTELADVIESREGELS_Id = newAdriesRegels.BESTELADVIESREGELS_Id;
                             MainForm.dsKING_BESTELADVIEZEN.BESTELADVIESREGELS.AddBESTELADVIESREGELSRow(newAdriesRegels);
                             skipRegel = false;
                         }

@@ -84,7 +84,6 @@ namespace Excel2King30.Schemas_5_66
 
                 NAW_CONTACTPERSONENrow.CREDITEUR_Id = CREDITEURrow.CREDITEUR_Id;
                 NAW_CONTACTPERSOONrow.NAW_CONTACTPERSONEN_Id = NAW_CONTACTPERSONENrow.NAW_CONTACTPERSONEN_Id;
-                NAW_CONTACTPERSOONrow.NAW_CONTACTPERSOON_Id = NAW_CONTACTPERSOONrow.NAW_CONTACTPERSOON_Id;
                 DOC_CONTACTPERSONENrow.DOC_REGEL_Id = EXTRA_DOC_REGELrow.DOC_REGEL_Id;
                 DOC_CONTACTPERSOONrow.DOC_CONTACTPERSONEN_Id = DOC_CONTACTPERSONENrow.DOC_CONTACTPERSONEN_Id;
 
@@ -2007,7 +2006,6 @@ namespace Excel2King30.Schemas_5_66
                         // A new document line row is created. Its parent is set below, either from
                         // a new group or from the last DOC_REGELS row.
                         EXTRA_DOC_REGELrow = MainForm.dsKING_CREDITEUREN.DOC_REGEL.NewDOC_REGELRow();
-                        EXTRA_DOC_REGELrow.DOC_REGEL_Id = EXTRA_DOC_REGELrow.DOC_REGEL_Id;
                         try
                         {
                             foreach (Control comboboxextraElement in FormHelper.GetControlSet(mainForm.comboboxTabControl.TabPages[comboboxElement.Name].Controls))
@@ -2053,7 +2051,6 @@ namespace Excel2King30.Schemas_5_66
 
                         if (!documentinstellingEmpty & documentregelEmpty & !empty)
                         {
-                            EXTRA_DOC_REGELSrow.DOC_REGELS_Id = EXTRA_DOC_REGELSrow.DOC_REGELS_Id;
                             MainForm.dsKING_CREDITEUREN.DOC_REGELS.AddDOC_REGELSRow(EXTRA_DOC_REGELSrow);
                             documentregelEmpty = false;
                         }

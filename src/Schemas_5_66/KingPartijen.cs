@@ -400,7 +400,6 @@ namespace Excel2King30.Schemas_5_66
                         //Create main record if not yet created
                         if (!noDataPartij & noDataPartij_Factuurtekst & !tableHasChildRecords)
                         {
-                            partijFactuurtekstenRow.PARTIJ_FACTUURTEKSTEN_Id = partijFactuurtekstenRow.PARTIJ_FACTUURTEKSTEN_Id;
                             MainForm.dsKING_PARTIJEN.PARTIJ_FACTUURTEKSTEN.AddPARTIJ_FACTUURTEKSTENRow(partijFactuurtekstenRow);
                             noDataPartij_Factuurtekst = false;
                         }

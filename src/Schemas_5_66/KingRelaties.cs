@@ -1815,7 +1815,6 @@ namespace Excel2King30.Schemas_5_66
 						bool Hasdata = true;
 
 						nDOCREGEL = MainForm.dsKING_RELATIES.DOC_REGEL.NewDOC_REGELRow();
-						nDOCREGEL.DOC_REGEL_Id = nDOCREGEL.DOC_REGEL_Id;
 						try
 						{
 							foreach (System.Windows.Forms.Control ct in FormHelper.GetControlSet(mainForm.comboboxTabControl.TabPages[tp.Name].Controls))
@@ -1855,7 +1854,6 @@ namespace Excel2King30.Schemas_5_66
                         }
                         // Rij toevoegen
                         if (!isDocumentEmpty & isDocumentregelsEmpty & Hasdata == false) {
-							nDOCREGELS.DOC_REGELS_Id = nDOCREGELS.DOC_REGELS_Id;
 							MainForm.dsKING_RELATIES.DOC_REGELS.AddDOC_REGELSRow(nDOCREGELS);
 							isDocumentregelsEmpty = false;
 						}
