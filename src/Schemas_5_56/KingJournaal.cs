@@ -389,6 +389,9 @@ namespace Excel2King30.Schemas_5_56
 							}
 							dataPresent = true;
 							row6 = MainForm.dsKING_JOURNAAL.JOURNAALREGEL.NewJOURNAALREGELRow();
+							// row6 is now a line that is not added yet, so no sub-account may
+							// attach to it until this page adds it.
+							extraRegelPresent = false;
 							// If no extra post came before, row5 is still the row's own
 							// JOURNAALREGELS row, whether or not that row was actually added to
 							// the table.

@@ -61,6 +61,26 @@ namespace Excel2King30.Tests
             form.Close();
         }
 
+        /// <summary>A sub-account page belongs to the extra line page just before it. The first row
+        /// leaves that second line page empty, so its sub-account has no line to go under; the second
+        /// row's sub-account goes under its second extra line.</summary>
+        [Fact]
+        public void JournaalSubAccountFollowsTheExtraLinePageBeforeIt()
+        {
+            var form = App.OpenSheet(ExportDocument.Journaalposten,
+                new object[] { "BG_OMSCHRIJVING", "JP_DAGBOEKCODE", "JR_REKENINGNUMMER", "JR_BOEKZIJDE", "JR_VALUTABEDRAG", "JR_VALUTACODE", "JR_REKENINGNUMMER1", "JR_BOEKZIJDE1", "JR_VALUTABEDRAG1", "JR_VALUTACODE1", "JR_REKENINGNUMMER2", "JR_BOEKZIJDE2", "JR_VALUTABEDRAG2", "JR_VALUTACODE2", "HULP_REKENINGNUMMER1" },
+                new object[] { "Memoriaal", "MEM", 1000, "D", 10, "EUR", 1600, "C", 10, "EUR", null, null, null, null, 500 },
+                new object[] { null, "MEM", 1000, "D", 20, "EUR", 1600, "C", 15, "EUR", 1700, "C", 5, "EUR", 600 });
+            TabsManagement.CreateNewTab(NewTabType.journaal_journaalregel);
+            TabsManagement.CreateNewTab(NewTabType.journaal_journaalregel);
+            TabsManagement.CreateNewTab(NewTabType.journaal_hulprekening);
+            var posts = App.Convert(form).Descendants("JOURNAALPOST").ToList();
+            Assert.Equal(new[] { "1000:|1600:", "1000:|1600:|1700:600" }, posts.Select(p => string.Join("|", p.Descendants("JOURNAALREGEL")
+                .Select(r => (string)r.Element("JR_REKENINGNUMMER") + ":" + string.Join(",", r.Descendants("HULP_REKENINGNUMMER").Select(h => h.Value))))));
+            Assert.Equal(1, MainForm.dsKING_JOURNAAL.HULPREKENING.Rows.Count);
+            form.Close();
+        }
+
         private static string[] Of(IEnumerable<XElement> rows, string field)
         {
             return rows.Select(e => (string)e.Element(field)).ToArray();
