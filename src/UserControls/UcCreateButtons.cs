@@ -175,7 +175,7 @@ namespace Excel2King30.UserControls
 
         private void createNewTabBesteladres_Click(object sender, EventArgs e)
         {
-            TabsManagement.CreateNewTab(NewTabType.besteladvies_adviesregel);
+            TabsManagement.CreateNewTab(NewTabType.naw_besteladressen);
         }
 
         private void createNewTabVRBesteladres_Click(object sender, EventArgs e)

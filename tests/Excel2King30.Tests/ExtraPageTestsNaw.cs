@@ -54,6 +54,21 @@ namespace Excel2King30.Tests
             form.Close();
         }
 
+        /// <summary>The Besteladres button adds an extra order-address page: each supplier gets its
+        /// main and its extra order address.</summary>
+        [Fact]
+        public void NAWCrediteurenOrderAddressOnExtraPage()
+        {
+            var form = App.OpenSheet(ExportDocument.NAWCrediteuren,
+                new object[] { "CRED_NAW_NUMMER", "BEST_ADR_NUMMER", "BEST_ADR_NAAM1", "BEST_ADR_NUMMER1", "BEST_ADR_NAAM11" },
+                new object[] { 1001, 1, "Magazijn", 2, "Winkel" },
+                new object[] { 1002, 1, "Kantoor", 2, "Depot" });
+            App.Field<System.Windows.Forms.Button>(App.Field<Excel2King30.UserControls.UcCreateButtons>(form, "ucCreateButtons1"), "createNewTabBesteladres").PerformClick();
+            Assert.Equal(new[] { "1001,Magazijn,Winkel", "1002,Kantoor,Depot" },
+                Within(App.Convert(form), "CREDITEUREN", "CREDITEUR", "NAW_NUMMER", "ADR_NAAM1"));
+            form.Close();
+        }
+
         /// <summary>As for debtors: the first relation's document line only on an extra page, the
         /// second relation's document contact only on an extra page.</summary>
         [Theory]
