@@ -557,8 +557,8 @@ namespace Excel2King30.Schemas_5_66
                                             // DateTime.Parse uses the current culture, so the same
                                             // cell can read differently on machines with other
                                             // regional settings. Text it cannot parse throws
-                                            // FormatException. That exception is not caught in
-                                            // this block and leaves the method.
+                                            // FormatException, which the catch after the control
+                                            // loop reports.
                                             vrb = DateTime.Parse(Convert.ToString(MainForm.CleanUpData(_row[ldd.ComboSelected], ldd.Name, MainForm.dsKING_DEBITEUREN.CP_VRIJERUBRIEK.Columns["CP_VRIJERUBRIEK_WAARDE"].DataType.ToString(), MainForm.dsKING_DEBITEUREN.CP_VRIJERUBRIEK.Columns["CP_VRIJERUBRIEK_WAARDE"].MaxLength)).ToString());
                                             // Dates are stored as year-month-day text with no time
                                             // part.
@@ -595,6 +595,10 @@ namespace Excel2King30.Schemas_5_66
                 catch (System.InvalidCastException ivex)
                 {
                     ;
+                }
+                catch (System.FormatException ex)
+                {
+                    if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                 }
 
                 // The free field group is tied to this sheet row's contact person, so it is
@@ -747,6 +751,10 @@ namespace Excel2King30.Schemas_5_66
                 catch (System.InvalidCastException ivex)
                 {
                     ;
+                }
+                catch (System.FormatException ex)
+                {
+                    if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                 }
 
                 // Shipping address free fields need a shipping address from this sheet row before
@@ -1307,6 +1315,10 @@ namespace Excel2King30.Schemas_5_66
                 catch (System.InvalidCastException ivex)
                 {
                     ;
+                }
+                catch (System.FormatException ex)
+                {
+                    if (!MainForm.DisplayDutcherror(row, ex.Message.ToString(), "")) { return; }
                 }
 
                 // The free field group needs the debtor of this sheet row. If doitVrijeRubriek

@@ -985,6 +985,11 @@ namespace Excel2King30.Schemas_5_66
                 }
                 catch (InvalidCastException ice)
                 { }
+                catch (FormatException fe) {
+                    if (!MainForm.DisplayDutcherror(Regelteller, fe.Message.ToString(),"")) {
+                        return;
+                    }
+                }
 
                 // Relatierij toevoegen
                 if (!isRelatieEmpty & !isNAWVrijerubriekEmpty) {

@@ -69,6 +69,35 @@ namespace Excel2King30.Tests
             form.Close();
         }
 
+        /// <summary>A free field marked as a date whose cell holds no date shows the row error
+        /// dialog; that relation goes without it and the import goes on.</summary>
+        [Theory]
+        [InlineData(ExportDocument.NAWRelaties, "REL_NAW_NUMMER", "RELATIES", "RELATIE")]
+        [InlineData(ExportDocument.NAWDebiteuren, "DEB_NAW_NUMMER", "DEBITEUREN", "DEBITEUR")]
+        public void FreeFieldThatIsNoDateIsReported(ExportDocument document, string number, string collection, string relation)
+        {
+            var form = App.OpenSheet(document,
+                new object[] { number, "NAW_VRIJERUBRIEK_GEBOREN" },
+                new object[] { 1001, "01-02-1990" },
+                new object[] { 1002, "onbekend" });
+            App.Drop(form, "NAW_VRIJERUBRIEK").ComboSelected = "NAW_VRIJERUBRIEK_GEBOREN";
+            form.NAW_CHCK_VRIJERUBRIEK_DATUM.Checked = true;
+            if (document == ExportDocument.NAWRelaties)
+            {
+                App.OnDialog<UserQuestion>(q => { q.Answer.Text = "7"; q.btnOK.PerformClick(); });
+            }
+            string message = null;
+            App.OnDialog<CustomError>(dialog =>
+            {
+                message = App.Field<System.Windows.Forms.Label>(dialog, "Label2").Text;
+                App.Field<System.Windows.Forms.Button>(dialog, "btnOK").PerformClick();
+            });
+            Assert.Equal(new[] { "1001,GEBOREN,1990-02-01", "1002" },
+                Within(App.Convert(form), collection, relation, "NAW_NUMMER", "NAW_VRIJERUBRIEK_NAAM", "NAW_VRIJERUBRIEK_WAARDE"));
+            Assert.StartsWith("Foutieve invoerwaarde op regel", message);
+            form.Close();
+        }
+
         /// <summary>As for debtors: the first relation's document line only on an extra page, the
         /// second relation's document contact only on an extra page.</summary>
         [Theory]
