@@ -1389,7 +1389,7 @@ namespace Excel2King30.Schemas_5_66
 
                 if (!doit & !doitWebwinkel)
                 {
-                    NAW_WEBWINKELSRow["NAW_WEBWINKELS_Id"] = DEBITEUR["DEBITEUR_Id"];
+                    NAW_WEBWINKELSRow["DEBITEUR_Id"] = DEBITEUR["DEBITEUR_Id"];
                     // Here the && guards only the mapping check. The single & after it means both
                     // the DBNull test and ToString run once the dropdown is mapped.
                     if (!String.IsNullOrEmpty(mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected) && _row[mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected] != DBNull.Value & !String.IsNullOrEmpty(_row[mainForm.VERWIJDERNAWWEBWINKEL.ComboSelected].ToString()))
