@@ -471,8 +471,8 @@ namespace Excel2King30
             }
             catch (NullReferenceException ex)
             {
-                // A null cell ends up here. Row 0 is passed because the row is not known at this
-                // point.
+                // A null cell ends up here, and is handed back as it is. Row 0 is passed because
+                // the row is not known at this point.
                 if (doNotbotherwithimporterrors == false)
                 {
                     DisplayDutcherror(0, "Fout met valideren data in module CleanUpData - " + ex.Message, "");
@@ -480,7 +480,7 @@ namespace Excel2King30
             }
             // Overlong text is cut without warning. For example, "ABCDEFG" with maxlength 5
             // becomes "ABCDE". The column is recorded so it can be reported afterwards.
-            if ((maxlength != -1) && (importdata.ToString().Length > maxlength))
+            if ((maxlength != -1) && importdata != null && (importdata.ToString().Length > maxlength))
             {
                 importdata = importdata.ToString().Remove(maxlength);
                 CutColumns(activecontrolname, maxlength);
