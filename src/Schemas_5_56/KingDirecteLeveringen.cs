@@ -265,6 +265,7 @@ namespace Excel2King30.Schemas_5_56
                         // extra line. Reassigning regel also means later code here refers to this
                         // extra line.
                         regel = MainForm.dsKING_DIRECTELEVERINGEN.DIRECTELEVERINGREGEL.NewDIRECTELEVERINGREGELRow();
+                        extraRegelAdded = false;
                         // The link is set at once so the line is never added without a container
                         // id. It is overwritten below when a container exists.
                         regel.DIRECTELEVERINGREGELS_Id = regels.DIRECTELEVERINGREGELS_Id; // must always be set, if not it fails !!! // no multiple lines in one regel !!

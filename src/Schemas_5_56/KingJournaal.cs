@@ -290,6 +290,7 @@ namespace Excel2King30.Schemas_5_56
 						// filled yet, and setting a field flips it to false.
 						dataPresent = true;
 						row4 = MainForm.dsKING_JOURNAAL.JOURNAALPOST.NewJOURNAALPOSTRow(); //setup new row
+						extraPostPresent = false;
 						row4.JOURNAALPOSTEN_Id = row3.JOURNAALPOSTEN_Id;    // set the parent id to the same parent as current row
 						try
 						{

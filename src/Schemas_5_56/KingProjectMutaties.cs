@@ -239,6 +239,7 @@ namespace Excel2King30.Schemas_5_56
                         // A fresh line row is created for each extra tab. The variable is reused,
                         // so from here on it no longer refers to the main line.
                         PROJECTMUTATIEREGELRow = MainForm.dsKING_PROJECTMUTATIES.PROJECTMUTATIEREGEL.NewPROJECTMUTATIEREGELRow();
+                        added_mutexta = false;
                         PROJECTMUTATIEREGELRow["PROJECTMUTATIEREGELS_Id"] = PROJECTMUTATIEREGELSRow["PROJECTMUTATIEREGELS_Id"];
                         try
                         {

@@ -266,6 +266,7 @@ namespace Excel2King30.Schemas_5_56
                         // A fresh ORDER row replaces rij2, so later collo tabs link to this extra
                         // order.
                         rij2 = MainForm.dsKING_VERZENDGEGEVENS.ORDER.NewORDERRow();
+                        orderColloExtraVoegBakSchoon = false;
                         rij2.ORDERS_Id = rij1.ORDERS_Id;
                         try
                         {

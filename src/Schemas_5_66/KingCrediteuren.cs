@@ -1507,6 +1507,9 @@ namespace Excel2King30.Schemas_5_66
                         // follows "naw_cpextra" in the tab name. For example, on tab
                         // "naw_cpextra2", control "NAAM2" maps to "NAAM".
                         NAW_CONTACTPERSOONrow = MainForm.dsKING_CREDITEUREN.NAW_CONTACTPERSOON.NewNAW_CONTACTPERSOONRow();
+                        moreContactPerson = false;
+                        moreContactPersonFunctions = false;
+                        moreContactPersonSelection = false;
                         NAW_CONTACTPERSOONrow.NAW_CONTACTPERSONEN_Id = NAW_CONTACTPERSONENrow.NAW_CONTACTPERSONEN_Id;
                         try
                         {
@@ -1737,6 +1740,7 @@ namespace Excel2King30.Schemas_5_66
                         // Extra order addresses share the one NAW_VERZENDADRESSEN group of this
                         // supplier line. The "BEST_" prefix is removed before the tab suffix.
                         NAW_VERZENDADRESrow = MainForm.dsKING_CREDITEUREN.NAW_VERZENDADRES.NewNAW_VERZENDADRESRow();
+                        moreOrderAdress = false;
                         NAW_VERZENDADRESrow.NAW_VERZENDADRESSEN_Id = NAW_VERZENDADRESSENrow.NAW_VERZENDADRESSEN_Id;
                         try
                         {
@@ -1938,6 +1942,7 @@ namespace Excel2King30.Schemas_5_66
                         // Each extra document setting joins the supplier's NAW_DOCUMENTEN group
                         // and marks that the next document lines need a new DOC_REGELS group.
                         NAW_DOCUMENT_INSTELLINGrow = MainForm.dsKING_CREDITEUREN.NAW_DOCUMENT_INSTELLING.NewNAW_DOCUMENT_INSTELLINGRow();
+                        moreDocumentSetting = false;
                         NAW_DOCUMENT_INSTELLINGrow.NAW_DOCUMENTEN_Id = NAW_DOCUMENTENrow.NAW_DOCUMENTEN_Id;
                         try
                         {
@@ -2006,6 +2011,7 @@ namespace Excel2King30.Schemas_5_66
                         // A new document line row is created. Its parent is set below, either from
                         // a new group or from the last DOC_REGELS row.
                         EXTRA_DOC_REGELrow = MainForm.dsKING_CREDITEUREN.DOC_REGEL.NewDOC_REGELRow();
+                        moreDocumentRule = false;
                         try
                         {
                             foreach (Control comboboxextraElement in FormHelper.GetControlSet(mainForm.comboboxTabControl.TabPages[comboboxElement.Name].Controls))

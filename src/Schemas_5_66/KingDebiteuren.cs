@@ -1693,6 +1693,9 @@ namespace Excel2King30.Schemas_5_66
                         // Each extra contact tab gets its own contact row in the same contact
                         // group as the main contact.
                         NAW_CONTACTPERSOONRow = MainForm.dsKING_DEBITEUREN.NAW_CONTACTPERSOON.NewNAW_CONTACTPERSOONRow();
+                        ADD_CPF = false;
+                        ADD_CPS = false;
+                        ADD_CP = false;
                         NAW_CONTACTPERSOONRow["NAW_CONTACTPERSONEN_Id"] = NAW_CONTACTPERSONENRow["NAW_CONTACTPERSONEN_Id"];
                         try
                         {
@@ -1940,6 +1943,7 @@ namespace Excel2King30.Schemas_5_66
                         // Each extra shipping address joins the shipping address group of this
                         // sheet row.
                         NAW_VERZENDADRESRow = MainForm.dsKING_DEBITEUREN.NAW_VERZENDADRES.NewNAW_VERZENDADRESRow();
+                        ADD_VERZ = false;
                         NAW_VERZENDADRESRow["NAW_VERZENDADRESSEN_Id"] = NAW_VERZENDADRESSENRow["NAW_VERZENDADRESSEN_Id"];
                         try
                         {
@@ -2017,6 +2021,7 @@ namespace Excel2King30.Schemas_5_66
                         doit = true;
                         // Each extra bank account joins the bank account group of this sheet row.
                         NAW_BANKREKENINGRow = MainForm.dsKING_DEBITEUREN.NAW_BANKREKENING.NewNAW_BANKREKENINGRow();
+                        ADD_BANK_MACHTI = false;
                         NAW_BANKREKENINGRow["NAW_BANKREKENINGEN_Id"] = NAW_BANKREKENINGENRow["NAW_BANKREKENINGEN_Id"];
                         try
                         {
@@ -2093,6 +2098,7 @@ namespace Excel2King30.Schemas_5_66
                         doit = true;
                         // A fresh mandate row per extra mandate tab. Its group link is set below.
                         BANK_INCASSOMACHTIGINGRow = MainForm.dsKING_DEBITEUREN.BANK_INCASSOMACHTIGING.NewBANK_INCASSOMACHTIGINGRow();
+                        ADD_MACHTIGING_GEBRUIKT = false;
                         BANK_INCASSOMACHTIGINGRow["BANK_INCASSOMACHTIGING_Id"] = BANK_INCASSOMACHTIGINGRow["BANK_INCASSOMACHTIGING_Id"];
                         try
                         {
@@ -2444,6 +2450,7 @@ namespace Excel2King30.Schemas_5_66
                         doit = true;
                         // Each extra document setting joins the document group of this sheet row.
                         NAW_DOCUMENT_INSTELLINGRow = MainForm.dsKING_DEBITEUREN.NAW_DOCUMENT_INSTELLING.NewNAW_DOCUMENT_INSTELLINGRow();
+                        ADD_DOCUMENTREGELS = false;
                         NAW_DOCUMENT_INSTELLINGRow["NAW_DOCUMENTEN_Id"] = NAW_DOCUMENTENRow["NAW_DOCUMENTEN_Id"];
                         try
                         {
@@ -2517,6 +2524,7 @@ namespace Excel2King30.Schemas_5_66
                         doit = true;
                         // A fresh document line row per extra tab. Its group link is set below.
                         DOC_REGELRow = MainForm.dsKING_DEBITEUREN.DOC_REGEL.NewDOC_REGELRow();
+                        ADD_DOCUMENTCONTACTPERSOON = false;
                         DOC_REGELRow["DOC_REGEL_Id"] = DOC_REGELRow["DOC_REGEL_Id"];
                         try
                         {

@@ -251,6 +251,7 @@ namespace Excel2King30.Schemas_5_66
                         // is only a starting value and is replaced by the last lines container
                         // when one exists.
                         MAGAZIJNONTVANGSTREGELRow = MainForm.dsKING_MAGAZIJNONTVANGSTEN.MAGAZIJNONTVANGSTREGEL.NewMAGAZIJNONTVANGSTREGELRow();
+                        regelextra = false;
                         //####ID -> From previous inserted datarow"
                         MAGAZIJNONTVANGSTREGELRow.MAGAZIJNONTVANGSTREGELS_Id = MAGAZIJNONTVANGSTENRow.MAGAZIJNONTVANGSTEN_Id;
 

@@ -236,6 +236,7 @@ namespace Excel2King30.Schemas_5_66
 
                         //Create table to match
                         partijRow = MainForm.dsKING_PARTIJEN.PARTIJ.NewPARTIJRow();
+                        addExtraPartijFactuurtekstenRow = false;
                         // A fresh PARTIJ row is built for every extra batch tab. It starts linked
                         // to this spreadsheet row's PARTIJEN row, and that link is replaced below
                         // if the row is actually added.

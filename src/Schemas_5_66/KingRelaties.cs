@@ -1346,6 +1346,9 @@ namespace Excel2King30.Schemas_5_66
 							// A new contact person per extra page, linked to the current
 							// collection.
 							nContactpersoon = MainForm.dsKING_RELATIES.NAW_CONTACTPERSOON.NewNAW_CONTACTPERSOONRow();
+							NawContactpersoonFunctieAdded = false;
+							NawContactpersoonSelectieAdded = false;
+							NawContactpersoonVrijerubriekAdded = false;
                             nContactpersoon.NAW_CONTACTPERSONEN_Id = nContactpersonen.NAW_CONTACTPERSONEN_Id;
                             try
 							{
@@ -1564,6 +1567,7 @@ namespace Excel2King30.Schemas_5_66
 
                         // A new shipping address per extra page, linked to the current collection.
                         nVerzendadres = MainForm.dsKING_RELATIES.NAW_VERZENDADRES.NewNAW_VERZENDADRESRow();
+                        NawVerzendadresAdded = false;
                         nVerzendadres.NAW_VERZENDADRESSEN_Id = nVerzendadressen.NAW_VERZENDADRESSEN_Id;
                         try
 							{
@@ -1755,6 +1759,7 @@ namespace Excel2King30.Schemas_5_66
                         // A new document setting per extra page, linked to the current document
                         // collection.
                         nNAWDOCINSTELLING = MainForm.dsKING_RELATIES.NAW_DOCUMENT_INSTELLING.NewNAW_DOCUMENT_INSTELLINGRow();
+                        NawDocumentinstellingAdded = false;
                         nNAWDOCINSTELLING.NAW_DOCUMENTEN_Id = nNAWDOCUMENTEN.NAW_DOCUMENTEN_Id;
                         try
 							{
@@ -1820,6 +1825,7 @@ namespace Excel2King30.Schemas_5_66
 						bool Hasdata = true;
 
 						nDOCREGEL = MainForm.dsKING_RELATIES.DOC_REGEL.NewDOC_REGELRow();
+						NawDocumentregelsAdded = false;
 						try
 						{
 							foreach (System.Windows.Forms.Control ct in FormHelper.GetControlSet(mainForm.comboboxTabControl.TabPages[tp.Name].Controls))

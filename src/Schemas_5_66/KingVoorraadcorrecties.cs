@@ -268,6 +268,7 @@ namespace Excel2King30.Schemas_5_66
 
                         //Maak de VOORRAADCORRECTIEREGELRow
                         VOORRAADCORRECTIEREGELRow = MainForm.dsKING_VOORRAADCORRECTIES.VOORRAADCORRECTIEREGEL.NewVOORRAADCORRECTIEREGELRow();
+                        boolParentRegelnummerKolomFilled = false;
                         //Pak het id
                         VOORRAADCORRECTIEREGELRow.VOORRAADCORRECTIE_REGELS_Id = VOORRAADCORRECTIE_REGELSRow.VOORRAADCORRECTIE_REGELS_Id;
 

@@ -754,6 +754,7 @@ namespace Excel2King30.Schemas_5_69
 
                         // Fresh purchase data row for each extra tab.
                         INKOOPGEGEVENRow = kingArtikelen.ART_INKOOPGEGEVEN.NewART_INKOOPGEGEVENRow();
+                        addInkoopeenheid = false;
                         INKOOPGEGEVENRow.ART_INKOOPGEGEVENS_Id = INKOOPGEGEVENSRow.ART_INKOOPGEGEVENS_Id;
 
                         // loop through all the dropdowns (InvalidCastException is thrown because of the checkboxes in the tab)

@@ -305,6 +305,7 @@ namespace Excel2King30.Schemas_5_69
                         // newPARTIJROW, so later extra invoice-text and free-field tabs attach to
                         // this newest partij.
                         newPARTIJROW = MainForm.dsKING_PARTIJEN.PARTIJ.NewPARTIJRow();
+                        noNewExtraPartijenDetected = false;
                         newPARTIJROW.PARTIJEN_Id = newPARTIJENROW.PARTIJEN_Id;
 
                         try
